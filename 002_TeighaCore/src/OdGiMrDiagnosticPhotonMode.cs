@@ -1,0 +1,10 @@
+namespace Teigha.Core {
+/// <summary>
+/// Selects the quantity shown by the photon diagnostic.
+/// </summary>
+public enum OdGiMrDiagnosticPhotonMode {
+  krDensity,
+  krIrradiance
+}
+
+}
