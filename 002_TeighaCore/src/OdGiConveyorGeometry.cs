@@ -1,0 +1,49 @@
+namespace Teigha.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class OdGiConveyorGeometry : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGiConveyorGeometry(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGiConveyorGeometry obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdGiConveyorGeometry() {
+    Dispose(false);
+  }
+
+  public virtual void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GlobalsPINVOKE.delete_OdGiConveyorGeometry(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public virtual System.Runtime.InteropServices.HandleRef GetInterfaceCPtr() {
+    System.Runtime.InteropServices.HandleRef ret = GlobalsPINVOKE.OdGiConveyorGeometry_GetInterfaceCPtr(swigCPtr);
+    if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

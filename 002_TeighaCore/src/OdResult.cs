@@ -1,0 +1,7 @@
+namespace Teigha.Core {
+
+public enum OdResult {
+  eOk = 0
+}
+
+}

@@ -1,0 +1,9 @@
+namespace Teigha.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum PDFResultEx {
+}
+
+}

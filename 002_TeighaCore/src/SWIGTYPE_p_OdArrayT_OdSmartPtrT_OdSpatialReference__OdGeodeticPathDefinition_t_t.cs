@@ -1,0 +1,22 @@
+namespace Teigha.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdGeodeticPathDefinition_t_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdGeodeticPathDefinition_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdGeodeticPathDefinition_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdGeodeticPathDefinition_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,22 @@
+namespace Teigha.Core {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_std__mapT_OdString_OdSharedPtrT_OdColorBookRGB8_t_std__lessT_OdString_t_t__const_iterator {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__mapT_OdString_OdSharedPtrT_OdColorBookRGB8_t_std__lessT_OdString_t_t__const_iterator(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__mapT_OdString_OdSharedPtrT_OdColorBookRGB8_t_std__lessT_OdString_t_t__const_iterator() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__mapT_OdString_OdSharedPtrT_OdColorBookRGB8_t_std__lessT_OdString_t_t__const_iterator obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
