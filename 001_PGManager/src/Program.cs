@@ -1,0 +1,17 @@
+namespace PGManager
+{
+    using System;
+    using System.Windows.Forms;
+
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.Run(new Form1());
+        }
+    }
+}
