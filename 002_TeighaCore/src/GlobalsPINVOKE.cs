@@ -7730,6 +7730,9 @@ class GlobalsPINVOKE {
   [DllImport(DllName, EntryPoint="CSharp_OdRxSubProperty_subSetValue")]
   public static extern int OdRxSubProperty_subSetValue(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
+  [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_SWIGUpcast")]
+  public static extern IntPtr OdRxSystemServices_SWIGUpcast(IntPtr jarg1);
+
   [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_createGuid")]
   [return: MarshalAs(UnmanagedType.LPWStr)]
   public static extern string OdRxSystemServices_createGuid(HandleRef jarg1);
@@ -7741,14 +7744,8 @@ class GlobalsPINVOKE {
   [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_initModelerLibrary")]
   public static extern int OdRxSystemServices_initModelerLibrary(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_isA")]
-  public static extern IntPtr OdRxSystemServices_isA(HandleRef jarg1);
-
   [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_loadModule")]
   public static extern IntPtr OdRxSystemServices_loadModule(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2, bool jarg3);
-
-  [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_queryX")]
-  public static extern IntPtr OdRxSystemServices_queryX(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdRxSystemServices_uninitModelerLibrary")]
   public static extern int OdRxSystemServices_uninitModelerLibrary(HandleRef jarg1, HandleRef jarg2);
@@ -11190,11 +11187,8 @@ class GlobalsPINVOKE {
   [DllImport(DllName, EntryPoint="CSharp_PDFObject_Export")]
   public static extern bool PDFObject_Export(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
-  [DllImport(DllName, EntryPoint="CSharp_PDFObject_isKindOf")]
-  public static extern bool PDFObject_isKindOf(HandleRef jarg1, int jarg2);
-
-  [DllImport(DllName, EntryPoint="CSharp_PDFObject_type")]
-  public static extern int PDFObject_type(HandleRef jarg1);
+  [DllImport(DllName, EntryPoint="CSharp_PDFObject_SWIGUpcast")]
+  public static extern IntPtr PDFObject_SWIGUpcast(IntPtr jarg1);
 
   [DllImport(DllName, EntryPoint="CSharp_PDFOutlineDictionary_SWIGUpcast")]
   public static extern IntPtr PDFOutlineDictionary_SWIGUpcast(IntPtr jarg1);

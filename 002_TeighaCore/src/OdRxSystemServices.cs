@@ -3,13 +3,11 @@ namespace Teigha.Core {
 using System;
 using System.Runtime.InteropServices;
 
-public class OdRxSystemServices : IDisposable {
+public class OdRxSystemServices : OdRxObject {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public OdRxSystemServices(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  public OdRxSystemServices(IntPtr cPtr, bool cMemoryOwn) : base(GlobalsPINVOKE.OdRxSystemServices_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -18,16 +16,7 @@ public class OdRxSystemServices : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  ~OdRxSystemServices() {
-    Dispose(false);
-  }
-
-  public virtual void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
+  protected override void Dispose(bool disposing) {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -36,19 +25,8 @@ public class OdRxSystemServices : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
+      base.Dispose(disposing);
     }
-  }
-
-  public virtual OdRxObject queryX(OdRxClass arg0) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), GlobalsPINVOKE.OdRxSystemServices_queryX(swigCPtr, OdRxClass.getCPtr(arg0)), false);
-    if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public virtual OdRxClass isA() {
-    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), GlobalsPINVOKE.OdRxSystemServices_isA(swigCPtr), false);
-    if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
   }
 
   public virtual string createGuid() {

@@ -3,13 +3,11 @@ namespace Teigha.Core {
 using System;
 using System.Runtime.InteropServices;
 
-public class PDFObject : IDisposable {
+public class PDFObject : PDFBaseObject {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public PDFObject(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  public PDFObject(IntPtr cPtr, bool cMemoryOwn) : base(GlobalsPINVOKE.PDFObject_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -18,16 +16,7 @@ public class PDFObject : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  ~PDFObject() {
-    Dispose(false);
-  }
-
-  public virtual void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
+  protected override void Dispose(bool disposing) {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -36,19 +25,8 @@ public class PDFObject : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
+      base.Dispose(disposing);
     }
-  }
-
-  public virtual bool isKindOf(PDFTypeId objType) {
-    bool ret = GlobalsPINVOKE.PDFObject_isKindOf(swigCPtr, (int)objType);
-    if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
-  public virtual PDFTypeId type() {
-    PDFTypeId ret = (PDFTypeId)GlobalsPINVOKE.PDFObject_type(swigCPtr);
-    if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
   }
 
   public virtual bool Export(PDFIStream pStream, PDFVersion ver) {

@@ -18,7 +18,10 @@ static OdErrorCallback odErrorCallback;
 
 static int deletedCount;
 static int liveCount;
-static int failNextCode;
+static __thread int failNextCode;
+static int nextId;
+static int* deletions;
+static int deletionsSize;
 
 static StubValue* find(StubObject* o, const char* key, int create) {
   for (int i = 0; i < o->nValues; ++i)
@@ -35,19 +38,39 @@ static StubValue* find(StubObject* o, const char* key, int create) {
 StubObject* stub_new(const char* className) {
   StubObject* o = calloc(1, sizeof(StubObject));
   o->className = className;
+  o->id = ++nextId;
+  o->refs = 1;
   ++liveCount;
   return o;
 }
 
 void stub_delete(void* obj) {
   StubObject* o = obj;
-  if (!o)
+  if (!o || --o->refs > 0)
     return;
-  for (int i = 0; i < o->nValues; ++i)
+  for (int i = 0; i < o->nValues; ++i) {
     free(o->values[i].s);
+    if (o->values[i].owned)
+      free(o->values[i].p);
+  }
+  if (o->id >= deletionsSize) {
+    int size = deletionsSize ? deletionsSize * 2 : 1024;
+    while (size <= o->id)
+      size *= 2;
+    deletions = realloc(deletions, size * sizeof(int));
+    memset(deletions + deletionsSize, 0, (size - deletionsSize) * sizeof(int));
+    deletionsSize = size;
+  }
+  ++deletions[o->id];
   free(o);
   ++deletedCount;
   --liveCount;
+}
+
+void* stub_addref(void* obj) {
+  if (obj)
+    ++((StubObject*)obj)->refs;
+  return obj;
 }
 
 StubObject* stub_class(const char* name, const char* parent) {
@@ -73,8 +96,10 @@ void* stub_get_ptr(void* obj, const char* key) { StubValue* v = find(obj, key, 0
 
 void stub_set_block(void* obj, const char* key, void* block) {
   StubValue* v = find(obj, key, 1);
-  free(v->p);
+  if (v->owned)
+    free(v->p);
   v->p = block;
+  v->owned = 1;
 }
 
 wchar16* stub_wcsdup(const wchar16* s) {
@@ -138,6 +163,8 @@ EXPORT void SWIGRegisterExceptionCallbacks_Globals(ExceptionCallback application
 EXPORT int Stub_deletedCount(void) { return deletedCount; }
 EXPORT int Stub_liveCount(void) { return liveCount; }
 EXPORT void Stub_failNextCall(int code) { failNextCode = code; }
+EXPORT int Stub_objectId(StubObject* p) { return p->id; }
+EXPORT int Stub_deletions(int id) { return id < deletionsSize ? deletions[id] : 0; }
 
 EXPORT void CSharp_delete_OdRxObject(void* p) { stub_delete(p); }
 EXPORT void* CSharp_OdRxObject_isA(StubObject* p) { return stub_class(p->className, "OdRxObject"); }

@@ -20,6 +20,7 @@ typedef struct StubValue {
   double d;
   wchar16* s;
   void* p;
+  int owned;
 } StubValue;
 
 #define STUB_MAX_VALUES 32
@@ -27,6 +28,8 @@ typedef struct StubValue {
 
 typedef struct StubObject {
   const char* className;
+  int id;
+  int refs;
   int nValues;
   StubValue values[STUB_MAX_VALUES];
   void* director[STUB_MAX_DIRECTOR];
@@ -34,6 +37,7 @@ typedef struct StubObject {
 
 StubObject* stub_new(const char* className);
 void stub_delete(void* obj);
+void* stub_addref(void* obj);
 StubObject* stub_class(const char* name, const char* parent);
 
 void stub_set_int(void* obj, const char* key, int64_t v);

@@ -1,0 +1,42 @@
+/*
+ * Stand-in entry points for typed property values (OdRxPropertyVariant built from a value, copied
+ * and reassigned) of the native library behind GlobalsPINVOKE. See stub.h.
+ */
+#include "stub.h"
+
+enum { kVoid, kString, kDouble };
+
+static void copy_values(StubObject* to, const StubObject* from) {
+  for (int i = 0; i < from->nValues; ++i) {
+    const StubValue* v = &from->values[i];
+    stub_set_int(to, v->key, v->i);
+    stub_set_double(to, v->key, v->d);
+    stub_set_ptr(to, v->key, v->p);
+    if (v->s)
+      stub_set_string(to, v->key, v->s);
+  }
+}
+
+EXPORT void* CSharp_new_OdRxPropertyVariant__SWIG_1(StubObject* from) {
+  StubObject* o = stub_new("OdRxPropertyVariant");
+  if (from)
+    copy_values(o, from);
+  return o;
+}
+
+EXPORT void* CSharp_new_OdRxPropertyVariant__SWIG_2(const wchar16* v) {
+  StubObject* o = stub_new("OdRxPropertyVariant");
+  stub_set_string(o, "string", v);
+  stub_set_int(o, "type", kString);
+  return o;
+}
+
+EXPORT void* CSharp_OdRxPropertyVariant_Assign__SWIG_2(void* p, double v) {
+  stub_set_double(p, "double", v);
+  stub_set_int(p, "type", kDouble);
+  return p;
+}
+
+EXPORT int CSharp_OdRxPropertyVariant_varType(void* p) { return (int)stub_get_int(p, "type"); }
+EXPORT wchar16* CSharp_OdRxPropertyVariant_getString(void* p) { return stub_get_string(p, "string"); }
+EXPORT double CSharp_OdRxPropertyVariant_getDouble(void* p) { return stub_get_double(p, "double"); }
