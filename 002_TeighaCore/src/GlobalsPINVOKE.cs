@@ -1012,43 +1012,43 @@ class GlobalsPINVOKE {
   public static extern IntPtr OdBinaryData_SWIGUpcast(IntPtr jarg1);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getMassProps__SWIG_0")]
-  public static extern int OdBrEntityHelper_getMassProps__SWIG_0(OdBrEntity jarg1, HandleRef jarg2, double jarg3, double jarg4, out double jarg5);
+  public static extern int OdBrEntityHelper_getMassProps__SWIG_0(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4, out double jarg5);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getMassProps__SWIG_1")]
-  public static extern int OdBrEntityHelper_getMassProps__SWIG_1(OdBrEntity jarg1, HandleRef jarg2, double jarg3, double jarg4);
+  public static extern int OdBrEntityHelper_getMassProps__SWIG_1(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getMassProps__SWIG_2")]
-  public static extern int OdBrEntityHelper_getMassProps__SWIG_2(OdBrEntity jarg1, HandleRef jarg2, double jarg3);
+  public static extern int OdBrEntityHelper_getMassProps__SWIG_2(HandleRef jarg1, HandleRef jarg2, double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getMassProps__SWIG_3")]
-  public static extern int OdBrEntityHelper_getMassProps__SWIG_3(OdBrEntity jarg1, HandleRef jarg2);
+  public static extern int OdBrEntityHelper_getMassProps__SWIG_3(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getPerimeterLength__SWIG_0")]
-  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_0(OdBrEntity jarg1, out double jarg2, double jarg3, out double jarg4);
+  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_0(HandleRef jarg1, out double jarg2, double jarg3, out double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getPerimeterLength__SWIG_1")]
-  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_1(OdBrEntity jarg1, out double jarg2, double jarg3);
+  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_1(HandleRef jarg1, out double jarg2, double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getPerimeterLength__SWIG_2")]
-  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_2(OdBrEntity jarg1, out double jarg2);
+  public static extern int OdBrEntityHelper_getPerimeterLength__SWIG_2(HandleRef jarg1, out double jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getSurfaceArea__SWIG_0")]
-  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_0(OdBrEntity jarg1, out double jarg2, double jarg3, out double jarg4);
+  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_0(HandleRef jarg1, out double jarg2, double jarg3, out double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getSurfaceArea__SWIG_1")]
-  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_1(OdBrEntity jarg1, out double jarg2, double jarg3);
+  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_1(HandleRef jarg1, out double jarg2, double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getSurfaceArea__SWIG_2")]
-  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_2(OdBrEntity jarg1, out double jarg2);
+  public static extern int OdBrEntityHelper_getSurfaceArea__SWIG_2(HandleRef jarg1, out double jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getVolume__SWIG_0")]
-  public static extern int OdBrEntityHelper_getVolume__SWIG_0(OdBrEntity jarg1, out double jarg2, double jarg3, out double jarg4);
+  public static extern int OdBrEntityHelper_getVolume__SWIG_0(HandleRef jarg1, out double jarg2, double jarg3, out double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getVolume__SWIG_1")]
-  public static extern int OdBrEntityHelper_getVolume__SWIG_1(OdBrEntity jarg1, out double jarg2, double jarg3);
+  public static extern int OdBrEntityHelper_getVolume__SWIG_1(HandleRef jarg1, out double jarg2, double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrEntityHelper_getVolume__SWIG_2")]
-  public static extern int OdBrEntityHelper_getVolume__SWIG_2(OdBrEntity jarg1, out double jarg2);
+  public static extern int OdBrEntityHelper_getVolume__SWIG_2(HandleRef jarg1, out double jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrepBuilderFillerModule_SWIGUpcast")]
   public static extern IntPtr OdBrepBuilderFillerModule_SWIGUpcast(IntPtr jarg1);
@@ -5139,10 +5139,10 @@ class GlobalsPINVOKE {
   public static extern void OdGsModel_externalTransform__SWIG_7(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3, uint jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdGsModel_getExternalTransform__SWIG_0")]
-  public static extern bool OdGsModel_getExternalTransform__SWIG_0(HandleRef jarg1, HandleRef jarg2, OdGsMatrixParam jarg3, HandleRef jarg4);
+  public static extern bool OdGsModel_getExternalTransform__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdGsModel_getExternalTransform__SWIG_1")]
-  public static extern bool OdGsModel_getExternalTransform__SWIG_1(HandleRef jarg1, HandleRef jarg2, OdGsMatrixParam jarg3);
+  public static extern bool OdGsModel_getExternalTransform__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdGsModel_getRealClassName")]
   [return: MarshalAs(UnmanagedType.LPWStr)]

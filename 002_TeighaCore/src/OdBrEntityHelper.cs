@@ -54,7 +54,7 @@ namespace Teigha.Core {
         }
 
   public static OdBrErrorStatus getMassProps(OdBrEntity pEntity, SWIGTYPE_p_OdBrMassProps massProps, double dDensity, double dTolRequired, out double dTolAchieved) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_0(pEntity, SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity, dTolRequired, out dTolAchieved);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_0(OdBrEntity.getCPtr(pEntity), SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity, dTolRequired, out dTolAchieved);
     // Errors raised on the native side are parked during the call and rethrown here; the status
     // code is returned only when none is pending, and the out tolerance may already be written.
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -67,19 +67,19 @@ namespace Teigha.Core {
   /// form.
   /// </summary>
   public static OdBrErrorStatus getMassProps(OdBrEntity pEntity, SWIGTYPE_p_OdBrMassProps massProps, double dDensity, double dTolRequired) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_1(pEntity, SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity, dTolRequired);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_1(OdBrEntity.getCPtr(pEntity), SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity, dTolRequired);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getMassProps(OdBrEntity pEntity, SWIGTYPE_p_OdBrMassProps massProps, double dDensity) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_2(pEntity, SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_2(OdBrEntity.getCPtr(pEntity), SWIGTYPE_p_OdBrMassProps.getCPtr(massProps), dDensity);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getMassProps(OdBrEntity pEntity, SWIGTYPE_p_OdBrMassProps massProps) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_3(pEntity, SWIGTYPE_p_OdBrMassProps.getCPtr(massProps));
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getMassProps__SWIG_3(OdBrEntity.getCPtr(pEntity), SWIGTYPE_p_OdBrMassProps.getCPtr(massProps));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
@@ -89,55 +89,55 @@ namespace Teigha.Core {
   /// the native call in every case.
   /// </summary>
   public static OdBrErrorStatus getVolume(OdBrEntity pEntity, out double dVolume, double dTolRequired, out double dTolAchieved) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_0(pEntity, out dVolume, dTolRequired, out dTolAchieved);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_0(OdBrEntity.getCPtr(pEntity), out dVolume, dTolRequired, out dTolAchieved);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getVolume(OdBrEntity pEntity, out double dVolume, double dTolRequired) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_1(pEntity, out dVolume, dTolRequired);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_1(OdBrEntity.getCPtr(pEntity), out dVolume, dTolRequired);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getVolume(OdBrEntity pEntity, out double dVolume) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_2(pEntity, out dVolume);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getVolume__SWIG_2(OdBrEntity.getCPtr(pEntity), out dVolume);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getSurfaceArea(OdBrEntity pEntity, out double dArea, double dTolRequired, out double dTolAchieved) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_0(pEntity, out dArea, dTolRequired, out dTolAchieved);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_0(OdBrEntity.getCPtr(pEntity), out dArea, dTolRequired, out dTolAchieved);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getSurfaceArea(OdBrEntity pEntity, out double dArea, double dTolRequired) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_1(pEntity, out dArea, dTolRequired);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_1(OdBrEntity.getCPtr(pEntity), out dArea, dTolRequired);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getSurfaceArea(OdBrEntity pEntity, out double dArea) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_2(pEntity, out dArea);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getSurfaceArea__SWIG_2(OdBrEntity.getCPtr(pEntity), out dArea);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getPerimeterLength(OdBrEntity pEntity, out double dLength, double dTolRequired, out double dTolAchieved) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_0(pEntity, out dLength, dTolRequired, out dTolAchieved);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_0(OdBrEntity.getCPtr(pEntity), out dLength, dTolRequired, out dTolAchieved);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getPerimeterLength(OdBrEntity pEntity, out double dLength, double dTolRequired) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_1(pEntity, out dLength, dTolRequired);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_1(OdBrEntity.getCPtr(pEntity), out dLength, dTolRequired);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }
 
   public static OdBrErrorStatus getPerimeterLength(OdBrEntity pEntity, out double dLength) {
-    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_2(pEntity, out dLength);
+    OdBrErrorStatus ret = (OdBrErrorStatus)GlobalsPINVOKE.OdBrEntityHelper_getPerimeterLength__SWIG_2(OdBrEntity.getCPtr(pEntity), out dLength);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }

@@ -324,13 +324,13 @@ public class OdGsModel : OdRxObject {
   }
 
   public virtual bool getExternalTransform(OdGiPathNode path, OdGsMatrixParam xForm, OdGsView pView) {
-    bool ret = GlobalsPINVOKE.OdGsModel_getExternalTransform__SWIG_0(swigCPtr, OdGiPathNode.getCPtr(path), xForm, OdGsView.getCPtr(pView));
+    bool ret = GlobalsPINVOKE.OdGsModel_getExternalTransform__SWIG_0(swigCPtr, OdGiPathNode.getCPtr(path), OdGsMatrixParam.getCPtr(xForm), OdGsView.getCPtr(pView));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool getExternalTransform(OdGiPathNode path, OdGsMatrixParam xForm) {
-    bool ret = GlobalsPINVOKE.OdGsModel_getExternalTransform__SWIG_1(swigCPtr, OdGiPathNode.getCPtr(path), xForm);
+    bool ret = GlobalsPINVOKE.OdGsModel_getExternalTransform__SWIG_1(swigCPtr, OdGiPathNode.getCPtr(path), OdGsMatrixParam.getCPtr(xForm));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
