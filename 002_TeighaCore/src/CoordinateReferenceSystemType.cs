@@ -1,43 +1,6 @@
 namespace Teigha.Core {
 
-using System;
-using System.Runtime.InteropServices;
-
-public class CoordinateReferenceSystemType : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public CoordinateReferenceSystemType(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-  public static HandleRef getCPtr(CoordinateReferenceSystemType obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~CoordinateReferenceSystemType() {
-    Dispose(false);
-  }
-
-  public virtual void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          GlobalsPINVOKE.delete_CoordinateReferenceSystemType(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
+public enum CoordinateReferenceSystemType {
 }
 
 }

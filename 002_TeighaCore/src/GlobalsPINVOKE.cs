@@ -12453,9 +12453,6 @@ class GlobalsPINVOKE {
   [DllImport(DllName, EntryPoint="CSharp_delete_ColorRGB8")]
   public static extern void delete_ColorRGB8(HandleRef jarg1);
 
-  [DllImport(DllName, EntryPoint="CSharp_delete_CoordinateReferenceSystemType")]
-  public static extern void delete_CoordinateReferenceSystemType(HandleRef jarg1);
-
   [DllImport(DllName, EntryPoint="CSharp_delete_ExSystemServices")]
   public static extern void delete_ExSystemServices(HandleRef jarg1);
 

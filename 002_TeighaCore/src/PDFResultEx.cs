@@ -1,8 +1,5 @@
 namespace Teigha.Core {
 
-using System;
-using System.Runtime.InteropServices;
-
 public enum PDFResultEx {
 }
 
