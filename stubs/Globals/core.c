@@ -4,6 +4,7 @@
  */
 #include "stub.h"
 
+#include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -16,6 +17,7 @@ static ExceptionCallback applicationCallback;
 static ExceptionArgumentCallback argumentNullCallback;
 static OdErrorCallback odErrorCallback;
 
+static pthread_mutex_t storeLock = PTHREAD_MUTEX_INITIALIZER;
 static int deletedCount;
 static int liveCount;
 static __thread int failNextCode;
@@ -38,9 +40,11 @@ static StubValue* find(StubObject* o, const char* key, int create) {
 StubObject* stub_new(const char* className) {
   StubObject* o = calloc(1, sizeof(StubObject));
   o->className = className;
-  o->id = ++nextId;
   o->refs = 1;
+  pthread_mutex_lock(&storeLock);
+  o->id = ++nextId;
   ++liveCount;
+  pthread_mutex_unlock(&storeLock);
   return o;
 }
 
@@ -53,6 +57,7 @@ void stub_delete(void* obj) {
     if (o->values[i].owned)
       free(o->values[i].p);
   }
+  pthread_mutex_lock(&storeLock);
   if (o->id >= deletionsSize) {
     int size = deletionsSize ? deletionsSize * 2 : 1024;
     while (size <= o->id)
@@ -62,9 +67,10 @@ void stub_delete(void* obj) {
     deletionsSize = size;
   }
   ++deletions[o->id];
-  free(o);
   ++deletedCount;
   --liveCount;
+  pthread_mutex_unlock(&storeLock);
+  free(o);
 }
 
 void* stub_addref(void* obj) {
@@ -76,14 +82,20 @@ void* stub_addref(void* obj) {
 StubObject* stub_class(const char* name, const char* parent) {
   static StubObject* classes[256];
   static int nClasses;
-  for (int i = 0; i < nClasses; ++i)
-    if (strcmp(classes[i]->values[0].key, "name") == 0 && strcmp((const char*)classes[i]->values[0].p, name) == 0)
-      return classes[i];
-  StubObject* c = calloc(1, sizeof(StubObject));
-  c->className = "OdRxClass";
-  find(c, "name", 1)->p = (void*)name;
-  find(c, "parent", 1)->p = parent ? stub_class(parent, NULL) : NULL;
-  classes[nClasses++] = c;
+  StubObject* parentClass = parent ? stub_class(parent, NULL) : NULL;
+  pthread_mutex_lock(&storeLock);
+  StubObject* c = NULL;
+  for (int i = 0; i < nClasses && !c; ++i)
+    if (strcmp((const char*)classes[i]->values[0].p, name) == 0)
+      c = classes[i];
+  if (!c) {
+    c = calloc(1, sizeof(StubObject));
+    c->className = "OdRxClass";
+    find(c, "name", 1)->p = (void*)name;
+    find(c, "parent", 1)->p = parentClass;
+    classes[nClasses++] = c;
+  }
+  pthread_mutex_unlock(&storeLock);
   return c;
 }
 
