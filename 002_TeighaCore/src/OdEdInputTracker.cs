@@ -29,14 +29,14 @@ public class OdEdInputTracker : OdRxObject {
     }
   }
 
-  public virtual int addDrawables(OdGsView arg0) {
-    int ret = GlobalsPINVOKE.OdEdInputTracker_addDrawables(swigCPtr, OdGsView.getCPtr(arg0));
+  public virtual int addDrawables(OdGsView pView) {
+    int ret = GlobalsPINVOKE.OdEdInputTracker_addDrawables(swigCPtr, OdGsView.getCPtr(pView));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual void removeDrawables(OdGsView arg0) {
-    GlobalsPINVOKE.OdEdInputTracker_removeDrawables(swigCPtr, OdGsView.getCPtr(arg0));
+  public virtual void removeDrawables(OdGsView pView) {
+    GlobalsPINVOKE.OdEdInputTracker_removeDrawables(swigCPtr, OdGsView.getCPtr(pView));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 }

@@ -41,8 +41,8 @@ public class OdRxSystemServices : OdRxObject {
     return ret;
   }
 
-  public virtual void unloadModule(OdRxModule arg0) {
-    GlobalsPINVOKE.OdRxSystemServices_unloadModule(swigCPtr, OdRxModule.getCPtr(arg0));
+  public virtual void unloadModule(OdRxModule pModuleObj) {
+    GlobalsPINVOKE.OdRxSystemServices_unloadModule(swigCPtr, OdRxModule.getCPtr(pModuleObj));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -62,14 +62,14 @@ public class OdRxSystemServices : OdRxObject {
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual int initModelerLibrary(OdRxDictionary arg0) {
-    int ret = GlobalsPINVOKE.OdRxSystemServices_initModelerLibrary(swigCPtr, OdRxDictionary.getCPtr(arg0));
+  public virtual int initModelerLibrary(OdRxDictionary pDict) {
+    int ret = GlobalsPINVOKE.OdRxSystemServices_initModelerLibrary(swigCPtr, OdRxDictionary.getCPtr(pDict));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual int uninitModelerLibrary(OdRxDictionary arg0) {
-    int ret = GlobalsPINVOKE.OdRxSystemServices_uninitModelerLibrary(swigCPtr, OdRxDictionary.getCPtr(arg0));
+  public virtual int uninitModelerLibrary(OdRxDictionary pDict) {
+    int ret = GlobalsPINVOKE.OdRxSystemServices_uninitModelerLibrary(swigCPtr, OdRxDictionary.getCPtr(pDict));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
