@@ -114,6 +114,17 @@ void stub_set_block(void* obj, const char* key, void* block) {
   v->owned = 1;
 }
 
+void stub_copy_values(StubObject* to, const StubObject* from) {
+  for (int i = 0; i < from->nValues; ++i) {
+    const StubValue* v = &from->values[i];
+    stub_set_int(to, v->key, v->i);
+    stub_set_double(to, v->key, v->d);
+    stub_set_ptr(to, v->key, v->p);
+    if (v->s)
+      stub_set_string(to, v->key, v->s);
+  }
+}
+
 wchar16* stub_wcsdup(const wchar16* s) {
   size_t n = 0;
   if (!s)

@@ -49,6 +49,7 @@ wchar16* stub_get_string(void* obj, const char* key);
 void stub_set_ptr(void* obj, const char* key, void* p);
 void* stub_get_ptr(void* obj, const char* key);
 void stub_set_block(void* obj, const char* key, void* block);
+void stub_copy_values(StubObject* to, const StubObject* from);
 
 wchar16* stub_wcsdup(const wchar16* s);
 wchar16* stub_wcs(const char* s);

@@ -35,17 +35,6 @@ static const char* property_key(const wchar16* name) {
   return propertyNames[i].key;
 }
 
-static void copy_values(StubObject* to, const StubObject* from) {
-  for (int i = 0; i < from->nValues; ++i) {
-    const StubValue* v = &from->values[i];
-    stub_set_int(to, v->key, v->i);
-    stub_set_double(to, v->key, v->d);
-    stub_set_ptr(to, v->key, v->p);
-    if (v->s)
-      stub_set_string(to, v->key, v->s);
-  }
-}
-
 static void delete_object(StubObject* o) {
   if (!o)
     return;
@@ -72,7 +61,7 @@ EXPORT int CSharp_OdTfObject_setProperty__SWIG_4(void* p, const wchar16* name, S
   if (!key || !value)
     return eKeyNotFound;
   StubObject* copy = stub_new("OdTfVariant");
-  copy_values(copy, value);
+  stub_copy_values(copy, value);
   stub_delete(stub_get_ptr(p, key));
   stub_set_ptr(p, key, copy);
   return eOk;
@@ -83,7 +72,7 @@ EXPORT int CSharp_OdTfObject_getProperty__SWIG_4(void* p, const wchar16* name, S
   StubObject* stored = key ? stub_get_ptr(p, key) : NULL;
   if (!stored || !value)
     return eKeyNotFound;
-  copy_values(value, stored);
+  stub_copy_values(value, stored);
   return eOk;
 }
 

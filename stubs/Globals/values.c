@@ -6,21 +6,10 @@
 
 enum { kVoid, kString, kDouble };
 
-static void copy_values(StubObject* to, const StubObject* from) {
-  for (int i = 0; i < from->nValues; ++i) {
-    const StubValue* v = &from->values[i];
-    stub_set_int(to, v->key, v->i);
-    stub_set_double(to, v->key, v->d);
-    stub_set_ptr(to, v->key, v->p);
-    if (v->s)
-      stub_set_string(to, v->key, v->s);
-  }
-}
-
 EXPORT void* CSharp_new_OdRxPropertyVariant__SWIG_1(StubObject* from) {
   StubObject* o = stub_new("OdRxPropertyVariant");
   if (from)
-    copy_values(o, from);
+    stub_copy_values(o, from);
   return o;
 }
 
