@@ -111,7 +111,7 @@ namespace PGManager.Tests
         {
             CreateTable();
             Exec("prto", "postgres", Password, "INSERT INTO tx (tx_name) VALUES (?);", "Backed up");
-            string file = Path.Combine(folder, "prto.backup");
+            string file = Path.Combine(folder, "prto copy.backup");
 
             Assert.Empty(Click("CmdBackUp_Click", file));
             Eventually(() => Run("pg_restore", "-f - \"" + file + "\"").Contains("Backed up"));
@@ -122,7 +122,7 @@ namespace PGManager.Tests
         {
             CreateTable();
             Exec("prto", "postgres", Password, "INSERT INTO tx (tx_name) VALUES (?);", "Restored");
-            string file = Path.Combine(folder, "prto.backup");
+            string file = Path.Combine(folder, "prto copy.backup");
             Run("pg_dump", "-h 127.0.0.1 -p " + Port + " -U postgres -F c -f \"" + file + "\" -d prto");
             Exec("prto", "postgres", Password, "DROP TABLE tx;");
 
