@@ -10,33 +10,25 @@ class GlobalsPINVOKE {
   protected class SWIGExceptionHelper {
 
     public delegate void ExceptionDelegate([MarshalAs(UnmanagedType.LPWStr)]string message);
-    public delegate void ExceptionArgumentDelegate([MarshalAs(UnmanagedType.LPWStr)]string message, [MarshalAs(UnmanagedType.LPWStr)]string paramName);
     public delegate void OdErrorDelegate(IntPtr error);
 
     static ExceptionDelegate applicationDelegate = new ExceptionDelegate(SetPendingApplicationException);
-    static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
     static OdErrorDelegate odErrorDelegate = new OdErrorDelegate(SetPendingOdError);
 
     [DllImport(DllName, EntryPoint="SWIGRegisterExceptionCallbacks_Globals")]
     public static extern void SWIGRegisterExceptionCallbacks_Globals(
                                 ExceptionDelegate applicationDelegate,
-                                ExceptionArgumentDelegate argumentNullDelegate,
                                 OdErrorDelegate odErrorDelegate);
 
     static void SetPendingApplicationException(string message) {
       SWIGPendingException.Set(new ApplicationException(message, SWIGPendingException.Retrieve()));
-    }
-    static void SetPendingArgumentNullException(string message, string paramName) {
-      Exception e = SWIGPendingException.Retrieve();
-      if (e != null) message = message + " Inner Exception: " + e.Message;
-      SWIGPendingException.Set(new ArgumentNullException(paramName, message));
     }
     static void SetPendingOdError(IntPtr error) {
       SWIGPendingException.Set(new OdError(error, true));
     }
 
     static SWIGExceptionHelper() {
-      SWIGRegisterExceptionCallbacks_Globals(applicationDelegate, argumentNullDelegate, odErrorDelegate);
+      SWIGRegisterExceptionCallbacks_Globals(applicationDelegate, odErrorDelegate);
     }
   }
 

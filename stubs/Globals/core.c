@@ -10,16 +10,12 @@
 #include <string.h>
 
 typedef void (*ExceptionCallback)(const wchar16* message);
-typedef void (*ExceptionArgumentCallback)(const wchar16* message, const wchar16* paramName);
 typedef void (*OdErrorCallback)(void* error);
 
 static ExceptionCallback applicationCallback;
-static ExceptionArgumentCallback argumentNullCallback;
 static OdErrorCallback odErrorCallback;
 
 static pthread_mutex_t storeLock = PTHREAD_MUTEX_INITIALIZER;
-static int deletedCount;
-static int liveCount;
 static __thread int failNextCode;
 static int nextId;
 static int* deletions;
@@ -43,7 +39,6 @@ StubObject* stub_new(const char* className) {
   o->refs = 1;
   pthread_mutex_lock(&storeLock);
   o->id = ++nextId;
-  ++liveCount;
   pthread_mutex_unlock(&storeLock);
   return o;
 }
@@ -67,8 +62,6 @@ void stub_delete(void* obj) {
     deletionsSize = size;
   }
   ++deletions[o->id];
-  ++deletedCount;
-  --liveCount;
   pthread_mutex_unlock(&storeLock);
   free(o);
 }
@@ -177,14 +170,11 @@ void stub_director_connect(void* obj, int n, void** delegates) {
     o->director[i] = delegates[i];
 }
 
-EXPORT void SWIGRegisterExceptionCallbacks_Globals(ExceptionCallback application, ExceptionArgumentCallback argumentNull, OdErrorCallback odError) {
+EXPORT void SWIGRegisterExceptionCallbacks_Globals(ExceptionCallback application, OdErrorCallback odError) {
   applicationCallback = application;
-  argumentNullCallback = argumentNull;
   odErrorCallback = odError;
 }
 
-EXPORT int Stub_deletedCount(void) { return deletedCount; }
-EXPORT int Stub_liveCount(void) { return liveCount; }
 EXPORT void Stub_failNextCall(int code) { failNextCode = code; }
 EXPORT int Stub_objectId(StubObject* p) { return p->id; }
 EXPORT int Stub_deletions(int id) { return id < deletionsSize ? deletions[id] : 0; }
