@@ -745,7 +745,7 @@ public bool IsFixedSize {
 
     public intPairArray2d GetRange(int index, int count) {
       IntPtr cPtr = GlobalsPINVOKE.intPairArray2d_GetRange(swigCPtr, index, count);
-      intPairArray2d ret = (cPtr == IntPtr.Zero) ? null : new intPairArray2d(cPtr, false);
+      intPairArray2d ret = (cPtr == IntPtr.Zero) ? null : new intPairArray2d(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
