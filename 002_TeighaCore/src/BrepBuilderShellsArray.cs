@@ -305,9 +305,9 @@ public class BrepBuilderShellsArrayEnumerator : System.Collections.IEnumerator, 
 
     public BrepBuilderShellsArray GetRange(int index, int count) {
       IntPtr cPtr = GlobalsPINVOKE.BrepBuilderShellsArray_GetRange(swigCPtr, index, count);
-      // The range is wrapped without ownership, so neither Dispose nor the finalizer of the result
-      // deletes its native array. A zero pointer yields null.
-      BrepBuilderShellsArray ret = (cPtr == IntPtr.Zero) ? null : new BrepBuilderShellsArray(cPtr, false);
+      // The range is wrapped with ownership, so Dispose or the finalizer of the result deletes its
+      // native array. A zero pointer yields null.
+      BrepBuilderShellsArray ret = (cPtr == IntPtr.Zero) ? null : new BrepBuilderShellsArray(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -334,7 +334,7 @@ public class BrepBuilderShellsArrayEnumerator : System.Collections.IEnumerator, 
 
     public static BrepBuilderShellsArray Repeat(BrepBuilderInitialSurfaceArray value, int count) {
       IntPtr cPtr = GlobalsPINVOKE.BrepBuilderShellsArray_Repeat(BrepBuilderInitialSurfaceArray.getCPtr(value), count);
-      // Unlike GetRange, the result owns its native array regardless of any active memory
+      // Like GetRange, the result owns its native array regardless of any active memory
       // transaction.
       BrepBuilderShellsArray ret = (cPtr == IntPtr.Zero) ? null : new BrepBuilderShellsArray(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
