@@ -291,9 +291,9 @@ public class CharArrayEnumerator : System.Collections.IEnumerator, System.Collec
 
     public CharArray GetRange(int index, int count) {
       IntPtr cPtr = GlobalsPINVOKE.CharArray_GetRange(swigCPtr, index, count);
-      // The result is wrapped without ownership, so disposing it never deletes the native range. A
+      // The result owns the new native range, so disposing it deletes that range. A
       // zero pointer yields null.
-      CharArray ret = (cPtr == IntPtr.Zero) ? null : new CharArray(cPtr, false);
+      CharArray ret = (cPtr == IntPtr.Zero) ? null : new CharArray(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
