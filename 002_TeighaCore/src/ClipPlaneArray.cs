@@ -332,9 +332,9 @@ public class ClipPlaneArray : IDisposable, global::System.Collections.IEnumerabl
 
   public ClipPlaneArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.ClipPlaneArray_GetRange(swigCPtr, index, count);
-    // A zero pointer yields null. The returned wrapper is created without ownership, so disposing
-    // it does not delete the native array.
-    ClipPlaneArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ClipPlaneArray(cPtr, false);
+    // A zero pointer yields null. The returned wrapper owns the new native array and frees it on
+    // Dispose or finalization.
+    ClipPlaneArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ClipPlaneArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -361,7 +361,7 @@ public class ClipPlaneArray : IDisposable, global::System.Collections.IEnumerabl
 
   public static ClipPlaneArray Repeat(OdGiPlanarClipBoundary.ClipPlane value, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.ClipPlaneArray_Repeat(OdGiPlanarClipBoundary.ClipPlane.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native array and frees it on Dispose or finalization.
+    // Like GetRange, the result owns its native array and frees it on Dispose or finalization.
     ClipPlaneArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ClipPlaneArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
