@@ -310,7 +310,7 @@ public class ModuleRefArray : IDisposable, IEnumerable, IList<ModuleRef> {
   public ModuleRefArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.ModuleRefArray_GetRange(swigCPtr, index, count);
     // A zero native pointer yields null rather than a wrapper over nothing.
-    ModuleRefArray ret = (cPtr == IntPtr.Zero) ? null : new ModuleRefArray(cPtr, false);
+    ModuleRefArray ret = (cPtr == IntPtr.Zero) ? null : new ModuleRefArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
