@@ -962,7 +962,7 @@ class GlobalsPINVOKE {
   public static extern void OdBaseHierarchyTreeFiler_wrGePoint3d(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBaseHierarchyTreeFiler_wrGeVector2d")]
-  public static extern void OdBaseHierarchyTreeFiler_wrGeVector2d(HandleRef jarg1, IntPtr jarg2);
+  public static extern void OdBaseHierarchyTreeFiler_wrGeVector2d(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBaseHierarchyTreeFiler_wrGeVector3d")]
   public static extern void OdBaseHierarchyTreeFiler_wrGeVector3d(HandleRef jarg1, HandleRef jarg2);

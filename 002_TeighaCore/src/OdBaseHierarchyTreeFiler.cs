@@ -244,7 +244,7 @@ public class OdBaseHierarchyTreeFiler : IDisposable {
   }
 
   public virtual void wrGeVector2d(OdGeVector2d value) {
-    GlobalsPINVOKE.OdBaseHierarchyTreeFiler_wrGeVector2d(swigCPtr, OdGeVector2d.getCPtr(value).Handle);
+    GlobalsPINVOKE.OdBaseHierarchyTreeFiler_wrGeVector2d(swigCPtr, OdGeVector2d.getCPtr(value));
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
