@@ -115,8 +115,8 @@ public class OdCryptoServices : OdRxObject {
 
   public virtual OdCryptSignMessagePara newCryptSignMessagePara(OdCertificateObject pCertObj, OdSubjectKeyIdAttrib pSubjectKeyIdAttr) {
     IntPtr ret = GlobalsPINVOKE.OdCryptoServices_newCryptSignMessagePara(swigCPtr, OdCertificateObject.getCPtr(pCertObj), OdSubjectKeyIdAttrib.getCPtr(pSubjectKeyIdAttr));
-    // Non-owning result. The caller's Dispose never frees the native parameter block.
-    OdCryptSignMessagePara obj = Helpers.odCreateObjectInternal<OdCryptSignMessagePara>(typeof(OdCryptSignMessagePara), ret, false);
+    // Owning result. The caller's Dispose or the finalizer frees the native parameter block.
+    OdCryptSignMessagePara obj = Helpers.odCreateObjectInternal<OdCryptSignMessagePara>(typeof(OdCryptSignMessagePara), ret, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return obj;
   }
