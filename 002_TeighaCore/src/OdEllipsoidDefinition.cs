@@ -268,6 +268,7 @@ public class OdEllipsoidDefinition : OdDefinitionBase {
       // The caller's string is overwritten only when the native side returned a different buffer.
       // Otherwise it is left as passed.
       if (sGroup_local != original_sGroup_local) sGroup = Marshal.PtrToStringUni(sGroup_local);
+      Marshal.FreeCoTaskMem(original_sGroup_local);
     }
   }
 
