@@ -145,6 +145,7 @@ if (cPtr != IntPtr.Zero && cPtr != oldPtr){
             {
                 sSourceDatum = Marshal.PtrToStringUni(sSourceDatum_out_ptr);
             }
+            Marshal.FreeCoTaskMem(sSourceDatum_in_ptr);
         }
 }
 
@@ -166,6 +167,7 @@ if (cPtr != IntPtr.Zero && cPtr != oldPtr){
             {
                 sTargetDatum = Marshal.PtrToStringUni(sTargetDatum_out_ptr);
             }
+            Marshal.FreeCoTaskMem(sTargetDatum_in_ptr);
         }
 }
 
@@ -213,6 +215,7 @@ if (cPtr != IntPtr.Zero && cPtr != oldPtr){
             {
                 sGroup = Marshal.PtrToStringUni(sGroup_out_ptr);
             }
+            Marshal.FreeCoTaskMem(sGroup_in_ptr);
         }
 }
 
