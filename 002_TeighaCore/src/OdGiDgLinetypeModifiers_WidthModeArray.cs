@@ -283,9 +283,9 @@ public class OdGiDgLinetypeModifiers_WidthModeArray : IDisposable, IEnumerable, 
 
 	public OdGiDgLinetypeModifiers_WidthModeArray GetRange(int index, int count) {
 		IntPtr cPtr = GlobalsPINVOKE.OdGiDgLinetypeModifiers_WidthModeArray_GetRange(swigCPtr, index, count);
-		// A zero native pointer yields null. The wrapper is created with ownership false, so
-		// disposing it does not free the native array.
-		OdGiDgLinetypeModifiers_WidthModeArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiDgLinetypeModifiers_WidthModeArray(cPtr, false);
+		// A zero native pointer yields null. The wrapper is created with ownership true, so
+		// disposing it frees the native array.
+		OdGiDgLinetypeModifiers_WidthModeArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiDgLinetypeModifiers_WidthModeArray(cPtr, true);
 		if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}
