@@ -345,8 +345,8 @@ public class OdGiDrawable_DrawableTypeArray : IDisposable, System.Collections.IE
   public OdGiDrawable_DrawableTypeArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.OdGiDrawable_DrawableTypeArray_GetRange(swigCPtr, index, count);
     // A zero native pointer yields null rather than a wrapper. This wrapper is created with
-    // ownership false, so disposing it never deletes the native array.
-    OdGiDrawable_DrawableTypeArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGiDrawable_DrawableTypeArray(cPtr, false);
+    // ownership true, so disposing it deletes the native array.
+    OdGiDrawable_DrawableTypeArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGiDrawable_DrawableTypeArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
