@@ -64,7 +64,7 @@ public class OdGiEdgeData : IDisposable {
       // element is wrapped with the ownership flag set.
       while ((ptr = Marshal.ReadIntPtr(arrPtr, offset)) != IntPtr.Zero) {
           list.Add(new OdCmEntityColor(ptr, true));
-          offset += Marshal.SizeOf(typeof(OdCmEntityColor));
+          offset += Marshal.SizeOf(typeof(IntPtr));
       }
       return list.ToArray();
     }
