@@ -328,8 +328,8 @@ public class OdGiMaterialTraits_ChannelFlagsArray : IDisposable, System.Collecti
 
   public OdGiMaterialTraits_ChannelFlagsArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdGiMaterialTraits_ChannelFlagsArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its native array.
-    OdGiMaterialTraits_ChannelFlagsArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiMaterialTraits_ChannelFlagsArray(cPtr, false);
+    // The returned wrapper owns its native array.
+    OdGiMaterialTraits_ChannelFlagsArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiMaterialTraits_ChannelFlagsArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -356,7 +356,7 @@ public class OdGiMaterialTraits_ChannelFlagsArray : IDisposable, System.Collecti
 
   public static OdGiMaterialTraits_ChannelFlagsArray Repeat(OdGiMaterialTraits.ChannelFlags value, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdGiMaterialTraits_ChannelFlagsArray_Repeat((int)value, count);
-    // Unlike GetRange, the returned wrapper owns its native array.
+    // Like GetRange, the returned wrapper owns its native array.
     OdGiMaterialTraits_ChannelFlagsArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiMaterialTraits_ChannelFlagsArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
