@@ -311,9 +311,9 @@ public class OdGiVisualStyleProperties_FaceColorModeArray : IDisposable, IEnumer
 
   public OdGiVisualStyleProperties_FaceColorModeArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdGiVisualStyleProperties_FaceColorModeArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper is created non-owning, so disposing it does not delete its native
-    // array. A null native pointer yields null.
-    OdGiVisualStyleProperties_FaceColorModeArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiVisualStyleProperties_FaceColorModeArray(cPtr, false);
+    // The returned wrapper owns its native array, so disposing it deletes that array. A null
+    // native pointer yields null.
+    OdGiVisualStyleProperties_FaceColorModeArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiVisualStyleProperties_FaceColorModeArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -340,7 +340,7 @@ public class OdGiVisualStyleProperties_FaceColorModeArray : IDisposable, IEnumer
 
   public static OdGiVisualStyleProperties_FaceColorModeArray Repeat(FaceColorMode value, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdGiVisualStyleProperties_FaceColorModeArray_Repeat((int)value, count);
-    // The returned wrapper owns its native array, unlike the one from GetRange. A null native
+    // The returned wrapper owns its native array, like the one from GetRange. A null native
     // pointer yields null instead of a wrapper.
     OdGiVisualStyleProperties_FaceColorModeArray ret = (cPtr == IntPtr.Zero) ? null : new OdGiVisualStyleProperties_FaceColorModeArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
