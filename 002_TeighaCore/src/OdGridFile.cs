@@ -106,6 +106,7 @@ public class OdGridFile : OdRxObject {
       // changed, otherwise the caller's value stays as passed.
       if (swig_sFileName != swig_sFileName_ptrBackup)
         sFileName = Marshal.PtrToStringUni(swig_sFileName);
+      Marshal.FreeCoTaskMem(swig_sFileName_ptrBackup);
     }
   }
 
