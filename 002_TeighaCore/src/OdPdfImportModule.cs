@@ -51,14 +51,13 @@ public class OdPdfImportModule : OdRxModule {
         // When a transaction is open, it receives the owning wrapper, so releasing the native
         // import is left to it.
         mt.AddObject(Helpers.odrxCreateObjectInternal(ret, true));
-        // Built with ownership off in both branches, so disposing the returned import never
+        // Built with ownership off here, so disposing the returned import never
         // deletes the native object.
         objRet = new OdPdfImport(ret, false);
     }
     else
     {
-        Helpers.odrxCreateObjectInternal(ret, true);
-        objRet = new OdPdfImport(ret, false);
+        objRet = new OdPdfImport(ret, true);
     }
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return objRet;

@@ -1,9 +1,20 @@
 namespace Teigha.Core.Tests
 {
+    using System;
+    using System.Runtime.InteropServices;
     using Xunit;
 
     public class ModuleTests
     {
+        [DllImport("Globals")]
+        private static extern IntPtr Stub_newObject(string className);
+
+        [DllImport("Globals")]
+        private static extern int Stub_objectId(IntPtr p);
+
+        [DllImport("Globals")]
+        private static extern int Stub_deletions(int id);
+
         [Fact]
         public void StlExportParamsKeepChainedSettings()
         {
@@ -14,6 +25,23 @@ namespace Teigha.Core.Tests
                 Assert.Equal(0.25, parameters.deviation());
                 Assert.True(parameters.textMode());
                 Assert.True(parameters.useColors());
+            }
+        }
+
+        [Fact]
+        public void ImportCreatedOutsideTransactionLivesUntilDisposed()
+        {
+            using (OdPdfImportModule module = new OdPdfImportModule(Stub_newObject("OdPdfImportModule"), true))
+            {
+                OdPdfImport import = module.create();
+                int id = Stub_objectId(OdPdfImport.getCPtr(import).Handle);
+
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.Equal(0, Stub_deletions(id));
+
+                import.Dispose();
+                Assert.Equal(1, Stub_deletions(id));
             }
         }
     }

@@ -176,6 +176,7 @@ EXPORT void SWIGRegisterExceptionCallbacks_Globals(ExceptionCallback application
 }
 
 EXPORT void Stub_failNextCall(int code) { failNextCode = code; }
+EXPORT void* Stub_newObject(const char* className) { return stub_new(strdup(className)); }
 EXPORT int Stub_objectId(StubObject* p) { return p->id; }
 EXPORT int Stub_deletions(int id) { return id < deletionsSize ? deletions[id] : 0; }
 

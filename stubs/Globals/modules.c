@@ -12,3 +12,10 @@ EXPORT void* CSharp_OdStlExportParams_setTextMode(void* p, int v) { stub_set_int
 EXPORT int CSharp_OdStlExportParams_textMode(void* p) { return (int)stub_get_int(p, "textMode"); }
 EXPORT void* CSharp_OdStlExportParams_setUseColors(void* p, int v) { stub_set_int(p, "useColors", v != 0); return p; }
 EXPORT int CSharp_OdStlExportParams_useColors(void* p) { return (int)stub_get_int(p, "useColors"); }
+
+EXPORT void* CSharp_OdRxModule_SWIGUpcast(void* p) { return p; }
+EXPORT void* CSharp_OdPdfImportModule_SWIGUpcast(void* p) { return p; }
+EXPORT void CSharp_delete_OdPdfImportModule(void* p) { stub_delete(p); }
+EXPORT void* CSharp_OdPdfImportModule_create(void* p) { return stub_new("OdPdfImport"); }
+EXPORT void* CSharp_OdPdfImport_SWIGUpcast(void* p) { return p; }
+EXPORT void CSharp_delete_OdPdfImport(void* p) { stub_delete(p); }
