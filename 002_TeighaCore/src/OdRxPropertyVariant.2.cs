@@ -410,12 +410,12 @@ public partial class OdRxPropertyVariant : IDisposable {
   }
 
   /// <summary>
-  /// This getter, unlike the others, builds its wrapper with ownership true. The returned point
-  /// owns its native copy and frees it on dispose, so it stays valid after this variant changes or
-  /// is disposed.
+  /// This getter, like the others, builds its wrapper with ownership false. The returned point
+  /// refers to storage held by this variant, so it must not outlive the variant or be used after
+  /// a later Assign replaces the value.
   /// </summary>
   public OdGePoint3d getGePoint3d() {
-    OdGePoint3d ret = new OdGePoint3d(GlobalsPINVOKE.OdRxPropertyVariant_getGePoint3d(swigCPtr), true);
+    OdGePoint3d ret = new OdGePoint3d(GlobalsPINVOKE.OdRxPropertyVariant_getGePoint3d(swigCPtr), false);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -511,7 +511,7 @@ public partial class OdRxPropertyVariant : IDisposable {
 
   /// <summary>
   /// The quaternion and the lighting, sky, shadow and RGB colour getters that follow all return
-  /// non-owning wrappers. Only the 3D point getter above hands back an owned copy.
+  /// non-owning wrappers, as do the point getters above.
   /// </summary>
   public OdGeQuaternion getGeQuaternion() {
     OdGeQuaternion ret = new OdGeQuaternion(GlobalsPINVOKE.OdRxPropertyVariant_getGeQuaternion(swigCPtr), false);

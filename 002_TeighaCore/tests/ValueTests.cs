@@ -1,9 +1,17 @@
 namespace Teigha.Core.Tests
 {
+    using System;
+    using System.Runtime.InteropServices;
     using Xunit;
 
     public class ValueTests
     {
+        [DllImport("Globals")]
+        private static extern int Stub_objectId(IntPtr p);
+
+        [DllImport("Globals")]
+        private static extern int Stub_deletions(int id);
+
         [Fact]
         public void TypedValueIsCopiedAndReassigned()
         {
@@ -14,6 +22,20 @@ namespace Teigha.Core.Tests
                 Assert.Equal("width", copy.getString());
                 Assert.NotEqual(copy.varType(), original.varType());
             }
+        }
+
+        [Fact]
+        public void PointReadFromValueStaysWithTheValue()
+        {
+            OdRxPropertyVariant value = new OdRxPropertyVariant();
+            OdGePoint3d point = value.getGePoint3d();
+            int id = Stub_objectId(OdGePoint3d.getCPtr(point).Handle);
+
+            point.Dispose();
+            Assert.Equal(0, Stub_deletions(id));
+
+            value.Dispose();
+            Assert.Equal(1, Stub_deletions(id));
         }
     }
 }

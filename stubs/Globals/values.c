@@ -10,6 +10,7 @@ EXPORT void* CSharp_new_OdRxPropertyVariant__SWIG_1(StubObject* from) {
   StubObject* o = stub_new("OdRxPropertyVariant");
   if (from)
     stub_copy_values(o, from);
+  stub_addref(stub_get_ptr(o, "point3d"));
   return o;
 }
 
