@@ -332,7 +332,7 @@ public class OdTfVariantArray : global::System.IDisposable, global::System.Colle
 
   public OdTfVariantArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdTfVariantArray_GetRange(swigCPtr, index, count);
-    OdTfVariantArray ret = (cPtr == IntPtr.Zero) ? null : new OdTfVariantArray(cPtr, false);
+    OdTfVariantArray ret = (cPtr == IntPtr.Zero) ? null : new OdTfVariantArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
