@@ -336,9 +336,9 @@ public class ValidationErrors : IDisposable, System.Collections.IEnumerable, Sys
 
   public ValidationErrors GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.ValidationErrors_GetRange(swigCPtr, index, count);
-    // The range comes back with ownership false, so disposing it never deletes its native memory.
+    // The range comes back with ownership true, so disposing it deletes its native memory.
     // A zero pointer becomes null.
-    ValidationErrors ret = (cPtr == IntPtr.Zero) ? null : new ValidationErrors(cPtr, false);
+    ValidationErrors ret = (cPtr == IntPtr.Zero) ? null : new ValidationErrors(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -365,7 +365,7 @@ public class ValidationErrors : IDisposable, System.Collections.IEnumerable, Sys
 
   public static ValidationErrors Repeat(BrepBuilderErrorsHolder value, int count) {
     IntPtr cPtr = GlobalsPINVOKE.ValidationErrors_Repeat(BrepBuilderErrorsHolder.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native vector. A zero pointer becomes null.
+    // Like GetRange, the result owns its native vector. A zero pointer becomes null.
     ValidationErrors ret = (cPtr == IntPtr.Zero) ? null : new ValidationErrors(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
