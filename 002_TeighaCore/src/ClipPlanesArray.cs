@@ -354,8 +354,8 @@ namespace Teigha.Core
 
     public ClipPlanesArray GetRange(int index, int count) {
       IntPtr cPtr = GlobalsPINVOKE.ClipPlanesArray_GetRange(swigCPtr, index, count);
-      // The returned array is non-owning. A zero pointer from native code becomes null.
-      ClipPlanesArray ret = (cPtr == IntPtr.Zero) ? null : new ClipPlanesArray(cPtr, false);
+      // The returned array is owning. A zero pointer from native code becomes null.
+      ClipPlanesArray ret = (cPtr == IntPtr.Zero) ? null : new ClipPlanesArray(cPtr, true);
         if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
     }
@@ -382,7 +382,7 @@ namespace Teigha.Core
 
     public static ClipPlanesArray Repeat(OdGiOrthoClipperEx.ClipPlane value, int count) {
       IntPtr cPtr = GlobalsPINVOKE.ClipPlanesArray_Repeat(OdGiOrthoClipperEx.ClipPlane.getCPtr(value), count);
-      // Unlike GetRange, the result owns its native array.
+      // Like GetRange, the result owns its native array.
       ClipPlanesArray ret = (cPtr == IntPtr.Zero) ? null : new ClipPlanesArray(cPtr, true);
         if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;

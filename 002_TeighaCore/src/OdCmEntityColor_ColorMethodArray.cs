@@ -336,9 +336,9 @@ namespace Teigha.Core {
 
     public OdCmEntityColor_ColorMethodArray GetRange(int index, int count) {
       global::System.IntPtr cPtr = GlobalsPINVOKE.OdCmEntityColor_ColorMethodArray_GetRange(swigCPtr, index, count);
-      // The returned wrapper does not own its native array and never deletes it. The result is
+      // The returned wrapper owns its native array and deletes it. The result is
       // null when the native call returns a zero pointer.
-      OdCmEntityColor_ColorMethodArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmEntityColor_ColorMethodArray(cPtr, false);
+      OdCmEntityColor_ColorMethodArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmEntityColor_ColorMethodArray(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -365,7 +365,7 @@ namespace Teigha.Core {
 
     public static OdCmEntityColor_ColorMethodArray Repeat(OdCmEntityColor.Items_ColorMethod value, int count) {
       global::System.IntPtr cPtr = GlobalsPINVOKE.OdCmEntityColor_ColorMethodArray_Repeat((int)value, count);
-      // Unlike GetRange, the returned wrapper owns the array and deletes it on Dispose or
+      // Like GetRange, the returned wrapper owns the array and deletes it on Dispose or
       // finalization.
       OdCmEntityColor_ColorMethodArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmEntityColor_ColorMethodArray(cPtr, true);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -293,9 +293,9 @@ public class OdDb_LineWeightArray : IDisposable, IEnumerable, IList<LineWeight> 
 /// </summary>
   public OdDb_LineWeightArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdDb_LineWeightArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its pointer, so disposing or finalizing it never deletes
+    // The returned wrapper owns its pointer, so disposing or finalizing it deletes
     // the native array. A zero pointer yields null.
-    OdDb_LineWeightArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_LineWeightArray(cPtr, false);
+    OdDb_LineWeightArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_LineWeightArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -337,7 +337,7 @@ public class OdDb_LineWeightArray : IDisposable, IEnumerable, IList<LineWeight> 
 
   public static OdDb_LineWeightArray Repeat(LineWeight value, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdDb_LineWeightArray_Repeat((int)value, count);
-    // Unlike GetRange, the result owns its array and is not registered with any transaction. It is
+    // Like GetRange, the result owns its array and is not registered with any transaction. It is
     // freed on Dispose or finalization even while a transaction is open.
     OdDb_LineWeightArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_LineWeightArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();

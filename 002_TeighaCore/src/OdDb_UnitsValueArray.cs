@@ -293,9 +293,9 @@ public class OdDb_UnitsValueArray : IDisposable, IEnumerable, IList<UnitsValue> 
 /// </summary>
   public OdDb_UnitsValueArray GetRange(int index, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdDb_UnitsValueArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its pointer, so disposing or finalizing it never deletes
+    // The returned wrapper owns its pointer, so disposing or finalizing it deletes
     // the native array. A zero pointer yields null.
-    OdDb_UnitsValueArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_UnitsValueArray(cPtr, false);
+    OdDb_UnitsValueArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_UnitsValueArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -337,7 +337,7 @@ public class OdDb_UnitsValueArray : IDisposable, IEnumerable, IList<UnitsValue> 
 
   public static OdDb_UnitsValueArray Repeat(UnitsValue value, int count) {
     IntPtr cPtr = GlobalsPINVOKE.OdDb_UnitsValueArray_Repeat((int)value, count);
-    // Unlike GetRange, the result owns its array and is not registered with any transaction. It is
+    // Like GetRange, the result owns its array and is not registered with any transaction. It is
     // freed on Dispose or finalization even while a transaction is open.
     OdDb_UnitsValueArray ret = (cPtr == IntPtr.Zero) ? null : new OdDb_UnitsValueArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();

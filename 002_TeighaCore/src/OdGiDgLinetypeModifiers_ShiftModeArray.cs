@@ -346,9 +346,9 @@ public class OdGiDgLinetypeModifiers_ShiftModeArray : IDisposable, System.Collec
 
   public OdGiDgLinetypeModifiers_ShiftModeArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.OdGiDgLinetypeModifiers_ShiftModeArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper is built with cMemoryOwn false, so disposing it never deletes the
+    // The returned wrapper is built with cMemoryOwn true, so disposing it deletes the
     // native array it points to.
-    OdGiDgLinetypeModifiers_ShiftModeArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGiDgLinetypeModifiers_ShiftModeArray(cPtr, false);
+    OdGiDgLinetypeModifiers_ShiftModeArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGiDgLinetypeModifiers_ShiftModeArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

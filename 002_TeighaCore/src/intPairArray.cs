@@ -326,9 +326,9 @@ public class intPairArray : System.IDisposable, System.Collections.IEnumerable, 
 
   public intPairArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.intPairArray_GetRange(swigCPtr, index, count);
-    // A zero pointer from native code becomes null. The returned wrapper does not own the range,
-    // so disposing it does not delete the native memory.
-    intPairArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new intPairArray(cPtr, false);
+    // A zero pointer from native code becomes null. The returned wrapper owns the range,
+    // so disposing it deletes the native memory.
+    intPairArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new intPairArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -355,7 +355,7 @@ public class intPairArray : System.IDisposable, System.Collections.IEnumerable, 
 
   public static intPairArray Repeat(intPair value, int count) {
     global::System.IntPtr cPtr = GlobalsPINVOKE.intPairArray_Repeat(intPair.getCPtr(value), count);
-    // Unlike GetRange, the result is owned by the wrapper and deleted when it is disposed. A zero
+    // Like GetRange, the result is owned by the wrapper and deleted when it is disposed. A zero
     // pointer yields null.
     intPairArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new intPairArray(cPtr, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
