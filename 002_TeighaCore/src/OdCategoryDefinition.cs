@@ -136,7 +136,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 		int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_getAt(swigCPtr, uIndex, ref tmpStr);
 		if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return (OdResult) tmp;
-	} finally { if (tmpStr != tmpptr) { sCode = Marshal.PtrToStringUni(tmpStr); }}
+	} finally { if (tmpStr != tmpptr) { sCode = Marshal.PtrToStringUni(tmpStr); } Marshal.FreeCoTaskMem(tmpptr); }
   }
 
   public OdResult add(string sCode) {

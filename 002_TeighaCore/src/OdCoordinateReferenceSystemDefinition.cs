@@ -339,6 +339,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsDatum != prepuutfsDatumOrig) {
     sDatum = Marshal.PtrToStringUni(prepuutfsDatum);
     }
+    Marshal.FreeCoTaskMem(prepuutfsDatumOrig);
     }
   }
 
@@ -428,6 +429,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsEllipsoid != prepuutfsEllipsoidOrig) {
     sEllipsoid = Marshal.PtrToStringUni(prepuutfsEllipsoid);
     }
+    Marshal.FreeCoTaskMem(prepuutfsEllipsoidOrig);
     }
   }
 
@@ -447,6 +449,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsEllipsoid != prepuutfsEllipsoidOrig) {
     sEllipsoid = Marshal.PtrToStringUni(prepuutfsEllipsoid);
     }
+    Marshal.FreeCoTaskMem(prepuutfsEllipsoidOrig);
     }
   }
 
@@ -680,6 +683,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsProjection != prepuutfsProjectionOrig) {
     sProjection = Marshal.PtrToStringUni(prepuutfsProjection);
     }
+    Marshal.FreeCoTaskMem(prepuutfsProjectionOrig);
     }
   }
 
@@ -704,6 +708,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsUnits != prepuutfsUnitsOrig) {
     sUnits = Marshal.PtrToStringUni(prepuutfsUnits);
     }
+    Marshal.FreeCoTaskMem(prepuutfsUnitsOrig);
     }
   }
 
@@ -761,6 +766,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsGroup != prepuutfsGroupOrig) {
     sGroup = Marshal.PtrToStringUni(prepuutfsGroup);
     }
+    Marshal.FreeCoTaskMem(prepuutfsGroupOrig);
     }
   }
 
@@ -785,6 +791,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsLocation != prepuutfsLocationOrig) {
     sLocation = Marshal.PtrToStringUni(prepuutfsLocation);
     }
+    Marshal.FreeCoTaskMem(prepuutfsLocationOrig);
     }
   }
 
@@ -809,6 +816,7 @@ public class OdCoordinateReferenceSystemDefinition : OdDefinitionBase {
     if (prepuutfsCountryOrState != prepuutfsCountryOrStateOrig) {
     sCountryOrState = Marshal.PtrToStringUni(prepuutfsCountryOrState);
     }
+    Marshal.FreeCoTaskMem(prepuutfsCountryOrStateOrig);
     }
   }
 

@@ -109,7 +109,7 @@ public class OdDatumDefinition : OdDefinitionBase {
     // replaced only if the native call hands back a different pointer, otherwise it keeps its
     // input value. A null input passes a zero pointer.
     IntPtr sEllipsoid_out = Marshal.StringToCoTaskMemUni(sEllipsoid); IntPtr old_sEllipsoid_out = sEllipsoid_out; try { int ret = GlobalsPINVOKE.OdDatumDefinition_getEllipsoid(swigCPtr, ref sEllipsoid_out); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
-    } finally { if (sEllipsoid_out != old_sEllipsoid_out) { sEllipsoid = Marshal.PtrToStringUni(sEllipsoid_out); } }
+    } finally { if (sEllipsoid_out != old_sEllipsoid_out) { sEllipsoid = Marshal.PtrToStringUni(sEllipsoid_out); } Marshal.FreeCoTaskMem(old_sEllipsoid_out); }
   }
 
   public OdResult setEllipsoid(string sEllipsoid) {
@@ -139,7 +139,7 @@ public class OdDatumDefinition : OdDefinitionBase {
     // Same string exchange as getEllipsoid: sGroup changes only when a different native pointer
     // comes back.
     IntPtr sGroup_out = Marshal.StringToCoTaskMemUni(sGroup); IntPtr old_sGroup_out = sGroup_out; try { int ret = GlobalsPINVOKE.OdDatumDefinition_getGroup(swigCPtr, ref sGroup_out); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
-    } finally { if (sGroup_out != old_sGroup_out) { sGroup = Marshal.PtrToStringUni(sGroup_out); } }
+    } finally { if (sGroup_out != old_sGroup_out) { sGroup = Marshal.PtrToStringUni(sGroup_out); } Marshal.FreeCoTaskMem(old_sGroup_out); }
   }
 
   public OdResult setGroup(string sGroup) {
@@ -148,7 +148,7 @@ public class OdDatumDefinition : OdDefinitionBase {
 
   public OdResult getLocation(ref string sLocation) {
     IntPtr sLocation_out = Marshal.StringToCoTaskMemUni(sLocation); IntPtr old_sLocation_out = sLocation_out; try { int ret = GlobalsPINVOKE.OdDatumDefinition_getLocation(swigCPtr, ref sLocation_out); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
-    } finally { if (sLocation_out != old_sLocation_out) { sLocation = Marshal.PtrToStringUni(sLocation_out); } }
+    } finally { if (sLocation_out != old_sLocation_out) { sLocation = Marshal.PtrToStringUni(sLocation_out); } Marshal.FreeCoTaskMem(old_sLocation_out); }
   }
 
   public OdResult setLocation(string sLocation) {
@@ -157,7 +157,7 @@ public class OdDatumDefinition : OdDefinitionBase {
 
   public OdResult getCountryOrState(ref string sCountryOrState) {
     IntPtr sCountryOrState_out = Marshal.StringToCoTaskMemUni(sCountryOrState); IntPtr old_sCountryOrState_out = sCountryOrState_out; try { int ret = GlobalsPINVOKE.OdDatumDefinition_getCountryOrState(swigCPtr, ref sCountryOrState_out); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
-    } finally { if (sCountryOrState_out != old_sCountryOrState_out) { sCountryOrState = Marshal.PtrToStringUni(sCountryOrState_out); } }
+    } finally { if (sCountryOrState_out != old_sCountryOrState_out) { sCountryOrState = Marshal.PtrToStringUni(sCountryOrState_out); } Marshal.FreeCoTaskMem(old_sCountryOrState_out); }
   }
 
   public OdResult setCountryOrState(string sCountryOrState) {

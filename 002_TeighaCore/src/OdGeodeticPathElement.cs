@@ -106,6 +106,7 @@ if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendin
             {
                 sName = Marshal.PtrToStringUni(sName_out_ptr);
             }
+            Marshal.FreeCoTaskMem(sName_in_ptr);
         }
 }
 

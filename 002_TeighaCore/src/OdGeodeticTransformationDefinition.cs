@@ -166,6 +166,7 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
          if (pNativeUniString_sSourceDatum != iniNativePtr_sSourceDatum) {
                 sSourceDatum = Marshal.PtrToStringUni(pNativeUniString_sSourceDatum);
          }
+         Marshal.FreeCoTaskMem(iniNativePtr_sSourceDatum);
     }
   }
 
@@ -193,6 +194,7 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
          if (pNativeUniString_sTargetDatum != iniNativePtr_sTargetDatum) {
                 sTargetDatum = Marshal.PtrToStringUni(pNativeUniString_sTargetDatum);
          }
+         Marshal.FreeCoTaskMem(iniNativePtr_sTargetDatum);
     }
   }
 
@@ -220,6 +222,7 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
          if (pNativeUniString_sGroup != iniNativePtr_sGroup) {
                 sGroup = Marshal.PtrToStringUni(pNativeUniString_sGroup);
          }
+         Marshal.FreeCoTaskMem(iniNativePtr_sGroup);
     }
   }
 
@@ -569,6 +572,7 @@ public class OdGeodeticTransformationInterpolation : OdGeodeticTransformationPar
          if (pNativeUniString_sFallback != iniNativePtr_sFallback) {
                 sFallback = Marshal.PtrToStringUni(pNativeUniString_sFallback);
          }
+         Marshal.FreeCoTaskMem(iniNativePtr_sFallback);
     }
   }
 
