@@ -107,8 +107,8 @@ public class OdCryptoServices : OdRxObject {
 
   public virtual OdSubjectKeyIdAttrib newSubjectKeyIdentifierAttr(OdBinaryData dataOfAttrValue) {
     IntPtr ret = GlobalsPINVOKE.OdCryptoServices_newSubjectKeyIdentifierAttr(swigCPtr, OdBinaryData.getCPtr(dataOfAttrValue).Handle);
-    // Non-owning result, so the caller's Dispose never frees the native attribute.
-    OdSubjectKeyIdAttrib obj = Helpers.odCreateObjectInternal<OdSubjectKeyIdAttrib>(typeof(OdSubjectKeyIdAttrib), ret, false);
+    // Owning result, so the caller's Dispose or the finalizer frees the native attribute.
+    OdSubjectKeyIdAttrib obj = Helpers.odCreateObjectInternal<OdSubjectKeyIdAttrib>(typeof(OdSubjectKeyIdAttrib), ret, true);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return obj;
   }
