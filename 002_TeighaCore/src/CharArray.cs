@@ -268,13 +268,13 @@ public class CharArrayEnumerator : System.Collections.IEnumerator, System.Collec
     }
 
     private char getitemcopy(int index) {
-      char ret = (char)GlobalsPINVOKE.CharArray_getitemcopy(swigCPtr, index);
+      char ret = GlobalsPINVOKE.CharArray_getitemcopy(swigCPtr, index);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private char getitem(int index) {
-      char ret = (char)GlobalsPINVOKE.CharArray_getitem(swigCPtr, index);
+      char ret = GlobalsPINVOKE.CharArray_getitem(swigCPtr, index);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -332,11 +332,11 @@ namespace Teigha.Core {
 
     private int SwigDirectorinitModelerLibrary(IntPtr pDict) {
       // The enum result crosses to native code as its int value.
-      return (int) initModelerLibrary((OdRxDictionary) Helpers.odrxCreateObjectInternal(pDict, false));
+      return initModelerLibrary((OdRxDictionary)Helpers.odrxCreateObjectInternal(pDict, false));
     }
 
     private int SwigDirectoruninitModelerLibrary(IntPtr pDict) {
-      return (int) uninitModelerLibrary((OdRxDictionary) Helpers.odrxCreateObjectInternal(pDict, false));
+      return uninitModelerLibrary((OdRxDictionary)Helpers.odrxCreateObjectInternal(pDict, false));
     }
 
     /// <summary>

@@ -96,18 +96,18 @@ public class OdCategoryDefinition : OdDefinitionBase {
     IntPtr objectPtr = pCategoryDefinition == null ? global::System.IntPtr.Zero : getCPtr(pCategoryDefinition).Handle;
 	System.IntPtr tmpptr = objectPtr;
     try {
-		int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_load(sCode, ref objectPtr);
+		int tmp = GlobalsPINVOKE.OdCategoryDefinition_load(sCode, ref objectPtr);
 		if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		// The finally block runs even when a pending native exception is thrown. A zero pointer
 		// clears the caller's reference. A new non-zero pointer replaces it with a fresh wrapper.
 		// An unchanged pointer leaves the caller's object as it was.
 		return (OdResult) tmp;
-	} finally { if (objectPtr == global::System.IntPtr.Zero) { pCategoryDefinition = null; } if (objectPtr != global::System.IntPtr.Zero && objectPtr != tmpptr) { MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction(); if(mt != null){ mt.AddObject(Helpers.odCreateObjectInternal<OdCategoryDefinition>(typeof(OdCategoryDefinition), objectPtr, true) as IDisposable); } pCategoryDefinition = Helpers.odCreateObjectInternal<OdCategoryDefinition>(typeof(OdCategoryDefinition), objectPtr, mt == null); }}
+	} finally { if (objectPtr == global::System.IntPtr.Zero) { pCategoryDefinition = null; } if (objectPtr != global::System.IntPtr.Zero && objectPtr != tmpptr) { MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction(); if(mt != null){ mt.AddObject(Helpers.odCreateObjectInternal<OdCategoryDefinition>(typeof(OdCategoryDefinition), objectPtr, true)); } pCategoryDefinition = Helpers.odCreateObjectInternal<OdCategoryDefinition>(typeof(OdCategoryDefinition), objectPtr, mt == null); }}
   }
 
   public static OdResult loadAll(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t arrCD) {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_loadAll__SWIG_0(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t.getCPtr(arrCD));
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_loadAll__SWIG_0(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t.getCPtr(arrCD));
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
@@ -115,14 +115,14 @@ public class OdCategoryDefinition : OdDefinitionBase {
 
   public static OdResult loadAll(string sCsCode, SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t arrCD) {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_loadAll__SWIG_1(sCsCode, SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t.getCPtr(arrCD));
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_loadAll__SWIG_1(sCsCode, SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdCategoryDefinition_t_t.getCPtr(arrCD));
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
   }
 
   public OdResult getCount(out uint uCount) {
-    int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_getCount(swigCPtr, out uCount);
+    int tmp = GlobalsPINVOKE.OdCategoryDefinition_getCount(swigCPtr, out uCount);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult) tmp;
   }
@@ -133,7 +133,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 	IntPtr tmpStr = Marshal.StringToCoTaskMemUni(sCode);
     System.IntPtr tmpptr = tmpStr;
     try {
-		int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_getAt(swigCPtr, uIndex, ref tmpStr);
+		int tmp = GlobalsPINVOKE.OdCategoryDefinition_getAt(swigCPtr, uIndex, ref tmpStr);
 		if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return (OdResult) tmp;
 	} finally { if (tmpStr != tmpptr) { sCode = Marshal.PtrToStringUni(tmpStr); } Marshal.FreeCoTaskMem(tmpptr); }
@@ -141,7 +141,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 
   public OdResult add(string sCode) {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_add(swigCPtr, sCode);
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_add(swigCPtr, sCode);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
@@ -149,7 +149,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 
   public OdResult remove(string sCode) {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_remove__SWIG_0(swigCPtr, sCode);
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_remove__SWIG_0(swigCPtr, sCode);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
@@ -157,7 +157,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 
   public OdResult clear() {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_clear(swigCPtr);
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_clear(swigCPtr);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
@@ -165,7 +165,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
 
   public OdResult contains(string sCode, out bool bContains) {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_contains(swigCPtr, sCode, out bContains);
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_contains(swigCPtr, sCode, out bContains);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }
@@ -182,7 +182,7 @@ public class OdCategoryDefinition : OdDefinitionBase {
   /// </summary>
   public OdResult remove() {
     {
-      int tmp = (int)GlobalsPINVOKE.OdCategoryDefinition_remove__SWIG_1_0(swigCPtr);
+      int tmp = GlobalsPINVOKE.OdCategoryDefinition_remove__SWIG_1_0(swigCPtr);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return (OdResult) tmp;
     }

@@ -80,7 +80,7 @@ public class OdGiDrawable_DrawableTypeArray : IDisposable, System.Collections.IE
         // The transaction gets a second wrapper over the same native pointer, and that wrapper
         // owns it. This instance was built with ownership false, so the pointer is deleted only
         // once.
-        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray((global::System.IntPtr) swigCPtr.Handle, true));
+        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray(swigCPtr.Handle, true));
     }
     // Native errors are queued instead of thrown across the P/Invoke boundary. They surface here
     // only after the native call has returned, so the array may already exist.
@@ -95,7 +95,7 @@ public class OdGiDrawable_DrawableTypeArray : IDisposable, System.Collections.IE
     MemoryTransaction currentTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if ((bGCMemory_Own == false) && (currentTransaction != null))
     {
-        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray((global::System.IntPtr) swigCPtr.Handle, true));
+        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray(swigCPtr.Handle, true));
     }
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -107,7 +107,7 @@ public class OdGiDrawable_DrawableTypeArray : IDisposable, System.Collections.IE
     MemoryTransaction currentTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     if ((bGCMemory_Own == false) && (currentTransaction != null))
     {
-        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray((global::System.IntPtr) swigCPtr.Handle, true));
+        currentTransaction.AddObject(new Teigha.Core.OdGiDrawable_DrawableTypeArray(swigCPtr.Handle, true));
     }
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }

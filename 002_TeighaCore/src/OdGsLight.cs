@@ -132,7 +132,7 @@ public virtual OdGsLight.LightType type() {
 	
 	
 		OdGsLight.LightType swverretobj14;
-    result = (int)GlobalsPINVOKE.OdGsLight_type(swigCPtr);
+    result = GlobalsPINVOKE.OdGsLight_type(swigCPtr);
 		// The cast does not check the value, so an integer outside the listed members passes
 		// through unchanged.
 		swverretobj14 = (OdGsLight.LightType)result;
@@ -220,7 +220,7 @@ public virtual OdGsLight.LightAttenuation attenuation() {
 	
 	
 		OdGsLight.LightAttenuation swverretobj20;
-    result = (int)GlobalsPINVOKE.OdGsLight_attenuation(swigCPtr);
+    result = GlobalsPINVOKE.OdGsLight_attenuation(swigCPtr);
 		swverretobj20 = (OdGsLight.LightAttenuation)result;
 
 	if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();

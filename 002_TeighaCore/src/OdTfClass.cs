@@ -213,7 +213,7 @@ namespace Teigha.Core {
       var other = obj as OdTfClass;
       // This comparison goes through the overloaded operator, which settles null by reference
       // checks and does not call back into Equals.
-      if (other == (OdTfClass)null)
+      if (other == null)
         return false;
       // Equality is decided natively, so two distinct wrappers over equal classes compare equal.
       return this.isEqualTo(other);

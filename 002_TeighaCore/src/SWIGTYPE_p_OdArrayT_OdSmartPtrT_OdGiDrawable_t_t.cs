@@ -13,14 +13,14 @@ public class SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdGiDrawable_t_t {
   }
 
   protected SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdGiDrawable_t_t() {
-    swigCPtr = new HandleRef((object)null, IntPtr.Zero);
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdGiDrawable_t_t obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }else {
-        return new HandleRef((object)null, IntPtr.Zero);
+        return new HandleRef(null, IntPtr.Zero);
       }
   }
 }

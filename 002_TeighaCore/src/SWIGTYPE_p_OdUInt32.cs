@@ -14,14 +14,14 @@ public class SWIGTYPE_p_OdUInt32 {
   /// Wrappers built through this constructor hold a zero pointer with no owning object.
   /// </summary>
   protected SWIGTYPE_p_OdUInt32() {
-    swigCPtr = new HandleRef((object)null, IntPtr.Zero);
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_OdUInt32 obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }else {
-        return new HandleRef((object)null, IntPtr.Zero);
+        return new HandleRef(null, IntPtr.Zero);
       }
   }
 }

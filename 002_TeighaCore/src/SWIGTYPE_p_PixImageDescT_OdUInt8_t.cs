@@ -11,7 +11,7 @@ public class SWIGTYPE_p_PixImageDescT_OdUInt8_t {
   }
 
   protected SWIGTYPE_p_PixImageDescT_OdUInt8_t() {
-    swigCPtr = new HandleRef((object)null, IntPtr.Zero);
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
   /// <summary>
@@ -22,7 +22,7 @@ public class SWIGTYPE_p_PixImageDescT_OdUInt8_t {
       if (obj != null) {
         return obj.swigCPtr;
       }else {
-        return new HandleRef((object)null, IntPtr.Zero);
+        return new HandleRef(null, IntPtr.Zero);
       }
   }
 }

@@ -12,14 +12,14 @@ public class SWIGTYPE_p_p_OdUInt8 {
   }
 
   protected SWIGTYPE_p_p_OdUInt8() {
-    swigCPtr = new HandleRef((object)null, IntPtr.Zero);
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_p_OdUInt8 obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }else {
-        return new HandleRef((object)null, IntPtr.Zero);
+        return new HandleRef(null, IntPtr.Zero);
       }
   }
 }

@@ -14,14 +14,14 @@ public class SWIGTYPE_p_std__setT_OdUInt64_t {
   }
 
   protected SWIGTYPE_p_std__setT_OdUInt64_t() {
-    swigCPtr = new HandleRef((object)null, IntPtr.Zero);
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_std__setT_OdUInt64_t obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }else {
-        return new HandleRef((object)null, IntPtr.Zero);
+        return new HandleRef(null, IntPtr.Zero);
       }
   }
 }

@@ -124,7 +124,7 @@ public class ValidationErrors : IDisposable, System.Collections.IEnumerable, Sys
       return (int)capacity();
     }
     set {
-      if (value < (long)size()) throw new ArgumentOutOfRangeException("Capacity");
+      if (value < size()) throw new ArgumentOutOfRangeException("Capacity");
       reserve((uint)value);
     }
   }
