@@ -282,7 +282,7 @@ namespace PGManager
                 // and -v makes the output verbose. txtPassword is not passed on. The process is
                 // not awaited, so the catch only reports a failure to start, such as pg_dump.exe
                 // not being found.
-                Process p = Process.Start("pg_dump.exe", "-h " + QuoteArgument(txtServer.Text) + " -p " + QuoteArgument(txtPort.Text) + " -U " + QuoteArgument(txtUser.Text) + " -F c -b -v -f " + QuoteArgument(sfdBackUp.FileName) + " -d prto");
+                Process.Start("pg_dump.exe", "-h " + QuoteArgument(txtServer.Text) + " -p " + QuoteArgument(txtPort.Text) + " -U " + QuoteArgument(txtUser.Text) + " -F c -b -v -f " + QuoteArgument(sfdBackUp.FileName) + " -d prto");
             }
             catch (Exception ex)
             {
@@ -307,7 +307,7 @@ namespace PGManager
             {
                 // -d prto connects to prto, so the database must already exist. The process is not
                 // awaited, so a failed restore does not reach the catch block.
-                Process p = Process.Start("pg_restore.exe", "-h " + QuoteArgument(txtServer.Text) + " -p " + QuoteArgument(txtPort.Text) + " -U " + QuoteArgument(txtUser.Text) + " -d prto " + QuoteArgument(ofdRestore.FileName));
+                Process.Start("pg_restore.exe", "-h " + QuoteArgument(txtServer.Text) + " -p " + QuoteArgument(txtPort.Text) + " -U " + QuoteArgument(txtUser.Text) + " -d prto " + QuoteArgument(ofdRestore.FileName));
             }
             catch (Exception ex)
             {
