@@ -9,12 +9,6 @@ namespace Teigha.Core.Tests
         [DllImport("Globals")]
         private static extern IntPtr Stub_newObject(string className);
 
-        [DllImport("Globals")]
-        private static extern int Stub_objectId(IntPtr p);
-
-        [DllImport("Globals")]
-        private static extern int Stub_deletions(int id);
-
         [Fact]
         public void StlExportParamsKeepChainedSettings()
         {
@@ -34,14 +28,14 @@ namespace Teigha.Core.Tests
             using (OdPdfImportModule module = new OdPdfImportModule(Stub_newObject("OdPdfImportModule"), true))
             {
                 OdPdfImport import = module.create();
-                int id = Stub_objectId(OdPdfImport.getCPtr(import).Handle);
+                int id = RulesTests.Stub_objectId(OdPdfImport.getCPtr(import).Handle);
 
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                Assert.Equal(0, Stub_deletions(id));
+                Assert.Equal(0, RulesTests.Stub_deletions(id));
 
                 import.Dispose();
-                Assert.Equal(1, Stub_deletions(id));
+                Assert.Equal(1, RulesTests.Stub_deletions(id));
             }
         }
     }

@@ -10,10 +10,10 @@ namespace Teigha.Core.Tests
         private static extern void Stub_failNextCall(int code);
 
         [DllImport("Globals")]
-        private static extern int Stub_objectId(IntPtr p);
+        internal static extern int Stub_objectId(IntPtr p);
 
         [DllImport("Globals")]
-        private static extern int Stub_deletions(int id);
+        internal static extern int Stub_deletions(int id);
 
         private static int Id(OdRxModelTreeBaseNode node)
         {

@@ -1,17 +1,9 @@
 namespace Teigha.Core.Tests
 {
-    using System;
-    using System.Runtime.InteropServices;
     using Xunit;
 
     public class ValueTests
     {
-        [DllImport("Globals")]
-        private static extern int Stub_objectId(IntPtr p);
-
-        [DllImport("Globals")]
-        private static extern int Stub_deletions(int id);
-
         [Fact]
         public void TypedValueIsCopiedAndReassigned()
         {
@@ -29,13 +21,13 @@ namespace Teigha.Core.Tests
         {
             OdRxPropertyVariant value = new OdRxPropertyVariant();
             OdGePoint3d point = value.getGePoint3d();
-            int id = Stub_objectId(OdGePoint3d.getCPtr(point).Handle);
+            int id = RulesTests.Stub_objectId(OdGePoint3d.getCPtr(point).Handle);
 
             point.Dispose();
-            Assert.Equal(0, Stub_deletions(id));
+            Assert.Equal(0, RulesTests.Stub_deletions(id));
 
             value.Dispose();
-            Assert.Equal(1, Stub_deletions(id));
+            Assert.Equal(1, RulesTests.Stub_deletions(id));
         }
     }
 }
