@@ -1049,7 +1049,7 @@ class GlobalsPINVOKE {
   public static extern int OdBrepBuilderFillerModule_getDataFrom(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrepBuilderFillerModule_initFromNURBSingleFace")]
-  public static extern int OdBrepBuilderFillerModule_initFromNURBSingleFace(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);
+  public static extern int OdBrepBuilderFillerModule_initFromNURBSingleFace(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, ref IntPtr jarg6);
 
   [DllImport(DllName, EntryPoint="CSharp_OdBrepBuilderFillerModule_initFrom__SWIG_0")]
   public static extern int OdBrepBuilderFillerModule_initFrom__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);

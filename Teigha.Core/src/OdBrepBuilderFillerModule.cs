@@ -77,9 +77,17 @@ namespace Teigha.Core {
     public OdResult initFromNURBSingleFace(OdBrepBuilder builder, OdBrBrep brep, OdGeCurve3dPtrArray arrEdges, OdGeCurve2dPtrArray arrCoedges, ref OdGeSurface surface) {
       // Native failures come back as the OdResult value, and only exceptions recorded by the
       // native layer are thrown. Null arguments reach the native side as zero pointers.
-      OdResult ret = (OdResult)GlobalsPINVOKE.OdBrepBuilderFillerModule_initFromNURBSingleFace(swigCPtr, OdBrepBuilder.getCPtr(builder), OdBrBrep.getCPtr(brep), OdGeCurve3dPtrArray.getCPtr(arrEdges), OdGeCurve2dPtrArray.getCPtr(arrCoedges), OdGeSurface.getCPtr(surface));
+      IntPtr surface_swig_ptr = (surface == null) ? IntPtr.Zero : OdGeSurface.getCPtr(surface).Handle; IntPtr surface_old_ptr = surface_swig_ptr;
+      try {
+      OdResult ret = (OdResult)GlobalsPINVOKE.OdBrepBuilderFillerModule_initFromNURBSingleFace(swigCPtr, OdBrepBuilder.getCPtr(builder), OdBrBrep.getCPtr(brep), OdGeCurve3dPtrArray.getCPtr(arrEdges), OdGeCurve2dPtrArray.getCPtr(arrCoedges), ref surface_swig_ptr);
       if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
+      } finally {
+        if(surface_swig_ptr == IntPtr.Zero)
+          surface = null;
+        if(surface_swig_ptr != IntPtr.Zero && surface_swig_ptr != surface_old_ptr)
+        { MemoryTransaction tr = MemoryManager.GetMemoryManager().GetCurrentTransaction(); if (tr != null) { tr.AddObject(Helpers.odCreateObjectInternal<OdGeSurface>(typeof(OdGeSurface), surface_swig_ptr, true)); } surface = Helpers.odCreateObjectInternal<OdGeSurface>(typeof(OdGeSurface), surface_swig_ptr, tr == null); }
+      }
     }
 
     public OdResult getDataFrom(OdBrBrep brep, OdIMaterialAndColorHelper pMaterialHelper, OdBrepBuilderFillerParams arg2, BrepBuilderInitialData data) {

@@ -7,7 +7,7 @@ namespace Teigha.Core.Tests
     public class ModuleTests
     {
         [DllImport("Globals")]
-        private static extern IntPtr Stub_newObject(string className);
+        internal static extern IntPtr Stub_newObject(string className);
 
         [Fact]
         public void StlExportParamsKeepChainedSettings()

@@ -24,3 +24,12 @@ EXPORT void CSharp_IntVectorStd_Add(void* p, int v) {
   grown[1 + grown[0]++] = v;
   stub_set_block(p, "items", grown);
 }
+
+EXPORT void* CSharp_OdBrepBuilderFillerModule_SWIGUpcast(void* p) { return p; }
+EXPORT void CSharp_delete_OdBrepBuilderFillerModule(void* p) { stub_delete(p); }
+EXPORT void CSharp_delete_OdGeSurface(void* p) { stub_delete(p); }
+EXPORT int CSharp_OdBrepBuilderFillerModule_initFromNURBSingleFace(void* p, void* builder, void* brep, void* edges, void* coedges, void** surface) {
+  if (!*surface)
+    *surface = stub_new("OdGeSurface");
+  return 0;
+}
