@@ -1613,16 +1613,16 @@ class GlobalsPINVOKE {
   public static extern IntPtr OdCoordinateReferenceSystemOperation_cast(HandleRef jarg1);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_0")]
-  public static extern int OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_0(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
+  public static extern int OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_0(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_1")]
-  public static extern int OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_1(HandleRef jarg1, out double jarg2, out double jarg3);
+  public static extern int OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_1(HandleRef jarg1, ref double jarg2, ref double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_0")]
-  public static extern int OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_0(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
+  public static extern int OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_0(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_1")]
-  public static extern int OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_1(HandleRef jarg1, out double jarg2, out double jarg3);
+  public static extern int OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_1(HandleRef jarg1, ref double jarg2, ref double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemOperation_createObject")]
   public static extern IntPtr OdCoordinateReferenceSystemOperation_createObject();
@@ -1747,16 +1747,16 @@ class GlobalsPINVOKE {
   public static extern IntPtr OdCoordinateReferenceSystemTransformation_queryX(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemTransformation_transformM__SWIG_0")]
-  public static extern int OdCoordinateReferenceSystemTransformation_transformM__SWIG_0(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4, out double jarg5);
+  public static extern int OdCoordinateReferenceSystemTransformation_transformM__SWIG_0(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4, ref double jarg5);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemTransformation_transformM__SWIG_1")]
-  public static extern int OdCoordinateReferenceSystemTransformation_transformM__SWIG_1(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
+  public static extern int OdCoordinateReferenceSystemTransformation_transformM__SWIG_1(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemTransformation_transform__SWIG_0")]
-  public static extern int OdCoordinateReferenceSystemTransformation_transform__SWIG_0(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
+  public static extern int OdCoordinateReferenceSystemTransformation_transform__SWIG_0(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCoordinateReferenceSystemTransformation_transform__SWIG_1")]
-  public static extern int OdCoordinateReferenceSystemTransformation_transform__SWIG_1(HandleRef jarg1, out double jarg2, out double jarg3);
+  public static extern int OdCoordinateReferenceSystemTransformation_transform__SWIG_1(HandleRef jarg1, ref double jarg2, ref double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdCryptSignMessagePara_getRealClassName")]
   [return: MarshalAs(UnmanagedType.LPWStr)]
@@ -1933,10 +1933,10 @@ class GlobalsPINVOKE {
   public static extern IntPtr OdDatumShift_cast(HandleRef jarg1);
 
   [DllImport(DllName, EntryPoint="CSharp_OdDatumShift_convert")]
-  public static extern int OdDatumShift_convert(HandleRef jarg1, out double jarg2, out double jarg3);
+  public static extern int OdDatumShift_convert(HandleRef jarg1, ref double jarg2, ref double jarg3);
 
   [DllImport(DllName, EntryPoint="CSharp_OdDatumShift_convert3D")]
-  public static extern int OdDatumShift_convert3D(HandleRef jarg1, out double jarg2, out double jarg3, out double jarg4);
+  public static extern int OdDatumShift_convert3D(HandleRef jarg1, ref double jarg2, ref double jarg3, ref double jarg4);
 
   [DllImport(DllName, EntryPoint="CSharp_OdDatumShift_createObject")]
   public static extern IntPtr OdDatumShift_createObject();

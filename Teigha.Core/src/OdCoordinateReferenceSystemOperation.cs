@@ -174,29 +174,29 @@ public class OdCoordinateReferenceSystemOperation : OdRxObject {
   }
 
   /// <summary>
-  /// All coordinates are out parameters here. The values are produced by the native operation and
-  /// are not supplied by the caller.
+  /// All coordinates are in/out parameters here. The caller supplies the values and the native
+  /// operation writes the converted ones back.
   /// </summary>
-  public OdResult convertFromLonLat(out double dX, out double dY, out double dZ) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_0(swigCPtr, out dX, out dY, out dZ);
+  public OdResult convertFromLonLat(ref double dX, ref double dY, ref double dZ) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_0(swigCPtr, ref dX, ref dY, ref dZ);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret;
   }
 
-  public OdResult convertFromLonLat(out double dX, out double dY) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_1(swigCPtr, out dX, out dY);
+  public OdResult convertFromLonLat(ref double dX, ref double dY) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertFromLonLat__SWIG_1(swigCPtr, ref dX, ref dY);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret;
   }
 
-  public OdResult convertToLonLat(out double dX, out double dY, out double dZ) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_0(swigCPtr, out dX, out dY, out dZ);
+  public OdResult convertToLonLat(ref double dX, ref double dY, ref double dZ) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_0(swigCPtr, ref dX, ref dY, ref dZ);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret;
   }
 
-  public OdResult convertToLonLat(out double dX, out double dY) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_1(swigCPtr, out dX, out dY);
+  public OdResult convertToLonLat(ref double dX, ref double dY) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemOperation_convertToLonLat__SWIG_1(swigCPtr, ref dX, ref dY);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret;
   }

@@ -158,14 +158,14 @@ public class OdCoordinateReferenceSystemTransformation : OdRxObject {
   /// Returns the engine's status code instead of throwing. Only a pending native error becomes an
   /// exception.
   /// </summary>
-  public OdResult transform(out double dX, out double dY, out double dZ) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transform__SWIG_0(swigCPtr, out dX, out dY, out dZ);
+  public OdResult transform(ref double dX, ref double dY, ref double dZ) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transform__SWIG_0(swigCPtr, ref dX, ref dY, ref dZ);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret; 
   }
 
-  public OdResult transform(out double dX, out double dY) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transform__SWIG_1(swigCPtr, out dX, out dY);
+  public OdResult transform(ref double dX, ref double dY) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transform__SWIG_1(swigCPtr, ref dX, ref dY);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret; 
   }
@@ -173,14 +173,14 @@ public class OdCoordinateReferenceSystemTransformation : OdRxObject {
   /// <summary>
   /// The transformM overloads also carry the M value alongside the coordinates.
   /// </summary>
-  public OdResult transformM(out double dX, out double dY, out double dZ, out double dM) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transformM__SWIG_0(swigCPtr, out dX, out dY, out dZ, out dM);
+  public OdResult transformM(ref double dX, ref double dY, ref double dZ, ref double dM) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transformM__SWIG_0(swigCPtr, ref dX, ref dY, ref dZ, ref dM);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret; 
   }
 
-  public OdResult transformM(out double dX, out double dY, out double dM) {
-    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transformM__SWIG_1(swigCPtr, out dX, out dY, out dM);
+  public OdResult transformM(ref double dX, ref double dY, ref double dM) {
+    int ret = GlobalsPINVOKE.OdCoordinateReferenceSystemTransformation_transformM__SWIG_1(swigCPtr, ref dX, ref dY, ref dM);
     if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (OdResult)ret; 
   }

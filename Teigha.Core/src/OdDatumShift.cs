@@ -102,15 +102,15 @@ public class OdDatumShift : OdRxObject {
   }
 
   /// <summary>
-  /// All three coordinates are out parameters. The native call writes them and nothing is passed in
-  /// through them.
+  /// All three coordinates are in/out parameters. The native call reads the caller's values and
+  /// writes the shifted ones back through them.
   /// </summary>
-  public OdResult convert3D(out double dLon, out double dLat, out double dHeight) {
-    int ret = GlobalsPINVOKE.OdDatumShift_convert3D(swigCPtr, out dLon, out dLat, out dHeight); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
+  public OdResult convert3D(ref double dLon, ref double dLat, ref double dHeight) {
+    int ret = GlobalsPINVOKE.OdDatumShift_convert3D(swigCPtr, ref dLon, ref dLat, ref dHeight); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
   }
 
-  public OdResult convert(out double dLon, out double dLat) {
-    int ret = GlobalsPINVOKE.OdDatumShift_convert(swigCPtr, out dLon, out dLat); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
+  public OdResult convert(ref double dLon, ref double dLat) {
+    int ret = GlobalsPINVOKE.OdDatumShift_convert(swigCPtr, ref dLon, ref dLat); if (GlobalsPINVOKE.SWIGPendingException.Pending) throw GlobalsPINVOKE.SWIGPendingException.Retrieve(); return (OdResult)ret;
   }
 
   /// <summary>
